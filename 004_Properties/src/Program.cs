@@ -1,0 +1,44 @@
+using System;
+using System.Windows.Forms;
+
+internal static class Program
+{
+    /// <summary>
+    /// Der Haupteinstiegspunkt für die Anwendung.
+    /// </summary>
+    [STAThread]
+    static void Main()
+    {
+        var cmd = System.Environment.GetCommandLineArgs();
+        Application.EnableVisualStyles();
+        Application.SetCompatibleTextRenderingDefault(false);
+
+        try
+        {
+            // Settings are carried over only when UpgradeRequired is set, so this block runs once
+            // per new version; setting it false and saving stops it running again on later starts.
+            if (QuickMoveManager.Properties.Settings.b.UpgradeRequired)
+            {
+                QuickMoveManager.Properties.Settings.b.Upgrade();
+                QuickMoveManager.Properties.Settings.b.Reload();
+                QuickMoveManager.Properties.Settings.b.UpgradeRequired = false;
+                QuickMoveManager.Properties.Settings.b.Save();
+
+                // for Updater
+                FenriVo.Updater.UpdaterManager manager = new FenriVo.Updater.UpdaterManager();
+                manager.MigrateSettingsToNewVersion();
+
+                // for LiveFileWatch
+                new ShareWatcher.LiveFileWatch.SettingsHandlers().MigrateSettingsToNewVersion();
+            }
+        }
+        catch
+        {
+            // Any failure during migration resets the settings to defaults so startup still
+            // reaches the main window.
+            QuickMoveManager.Properties.Settings.b.Reset();
+        }
+        var p = new ApplicationHost(new MainForm(), true);
+        p.Run(Environment.GetCommandLineArgs());
+    }
+}

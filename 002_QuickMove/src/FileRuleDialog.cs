@@ -53,7 +53,7 @@ public partial class FileRuleDialog : FormBaseDialog
         ucRuleGrid.grid.CellDoubleClick += grid_CellDoubleClick;
         ucRuleGrid.grid.ContextMenuStrip = cmsChangeCells;
         this.fileRule = fileRule;
-        ucRuleGrid.SetRuleGridFromRule(fileRule);
+        ucRuleGrid.LoadRules(fileRule);
     }
     void grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
     {
@@ -75,6 +75,15 @@ public partial class FileRuleDialog : FormBaseDialog
     private void tsmiChange_Click(object sender, EventArgs e)
     {
         ProcessFileRule();
+    }
+
+    private void Performure(object sender, EventArgs e)
+    {
+        ProcessFileRule();
+    }
+
+    private void ProcessFileRule()
+    {
     }
 
     private void InitializeComponent()

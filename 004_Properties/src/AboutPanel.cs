@@ -121,6 +121,22 @@ internal partial class AboutPanel : QuickMove.Common.UCBase
         }
     }
 
+    private void ShowAboutInfo()
+    {
+    }
+
+    private void lk_Fenrivo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+    }
+
+    private void lk_QuickMoveWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+    }
+
+    private void menuStrip1mnu_Import_from_IMPORT_file_Click(object sender, EventArgs e)
+    {
+    }
+
     private void pb_logo_Click(object sender, EventArgs e)
     {
         Process.Start(ResourceStrings.a(35367));

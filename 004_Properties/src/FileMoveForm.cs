@@ -99,6 +99,24 @@ internal partial class FileMoveForm : ToolbarFormBase
         }
     }
 
+    void DoTask()
+    {
+    }
+
+    private void btnOk_Click(object sender, EventArgs e)
+    {
+        Close();
+    }
+
+    private void btnCancel_Click(object sender, EventArgs e)
+    {
+        CancelRequest = true;
+    }
+
+    private void FileMoveForm_FormClosing(object sender, FormClosingEventArgs e)
+    {
+    }
+
     void AddLogEntry(string info)
     {
         listBox_Files.Items.Add(DateTime.Now.ToString() + " - " + info);

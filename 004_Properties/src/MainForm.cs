@@ -530,6 +530,37 @@ internal partial class MainForm : Form
             Environment.Exit(0);
     }
 
+    private void MainManager_Load(object sender, EventArgs e)
+    {
+        pageHome = new SettingsPanel { Dock = DockStyle.Fill };
+        pageManageApp = new HomeView { Dock = DockStyle.Fill };
+        pageOptions = new OptionsControl { Dock = DockStyle.Fill };
+        pageAbout = new AboutPanel { Dock = DockStyle.Fill };
+        clAppLog = new ApplicationLog(1000000, 30);
+        ShowHomePage();
+    }
+
+    bool IsNotBusy()
+    {
+        return true;
+    }
+
+    void CheckForUpdate(bool ManualUpdateRequested)
+    {
+    }
+
+    private void lblHelp_Click(object sender, EventArgs e)
+    {
+    }
+
+    private void lblErrors_Click(object sender, EventArgs e)
+    {
+    }
+
+    private void tmrRefresh_Tick(object sender, EventArgs e)
+    {
+    }
+
     private void InitializeComponent()
     {
         this.components = new System.ComponentModel.Container();

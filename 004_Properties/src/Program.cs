@@ -17,12 +17,12 @@ internal static class Program
         {
             // Settings are carried over only when UpgradeRequired is set, so this block runs once
             // per new version; setting it false and saving stops it running again on later starts.
-            if (QuickMoveManager.Properties.Settings.b.UpgradeRequired)
+            if (QuickMoveManager.Properties.Settings.Default.UpgradeRequired)
             {
-                QuickMoveManager.Properties.Settings.b.Upgrade();
-                QuickMoveManager.Properties.Settings.b.Reload();
-                QuickMoveManager.Properties.Settings.b.UpgradeRequired = false;
-                QuickMoveManager.Properties.Settings.b.Save();
+                QuickMoveManager.Properties.Settings.Default.Upgrade();
+                QuickMoveManager.Properties.Settings.Default.Reload();
+                QuickMoveManager.Properties.Settings.Default.UpgradeRequired = false;
+                QuickMoveManager.Properties.Settings.Default.Save();
 
                 // for Updater
                 FenriVo.Updater.UpdaterManager manager = new FenriVo.Updater.UpdaterManager();
@@ -36,7 +36,7 @@ internal static class Program
         {
             // Any failure during migration resets the settings to defaults so startup still
             // reaches the main window.
-            QuickMoveManager.Properties.Settings.b.Reset();
+            QuickMoveManager.Properties.Settings.Default.Reset();
         }
         var p = new ApplicationHost(new MainForm(), true);
         p.Run(Environment.GetCommandLineArgs());

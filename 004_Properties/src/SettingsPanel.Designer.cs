@@ -11,7 +11,7 @@ internal class SettingsPanel : QuickMove.Common.UCBase
         this.generalTabPage.Controls.Add(fileMoveLogControl);
         this.advancedTabPage.Controls.Add(advancedOptionsPanel);
         fileMoveLogControl.ApplyHomeUndoMode(HomeUndoMode.a);
-        advancedOptionsPanel.b(global::i.a);
+        advancedOptionsPanel.ApplyMode(OptionsPanelMode.Embedded);
     }
 
     /// <summary> 

@@ -53,11 +53,5 @@ namespace QuickMove.CommonUnsafe
 
         }
 
-
-        public void RaiseError(string CustomErrorMessage, string SystemErrorMessage, string InnerException)
-        {
-            StaticMessages.Messages.Error(CustomErrorMessage, SystemErrorMessage + Environment.NewLine + InnerException);
-        }
-
     }
 }

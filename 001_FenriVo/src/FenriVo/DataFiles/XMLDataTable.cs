@@ -14,16 +14,6 @@ using Path = Alphaleonis.Win32.Filesystem.Path;
 namespace FenriVo.DataFiles
 {
 
-	// Provide a common Interface so that we can instance <T> (not just a Class which will only pickup the most recently newly added Column AND so that we can ensure that CLDataRow Class has a PK to guarantee the XMLDataTable will work.
-	public interface IXMLDataRow<T>
-	{
-
-		bool PKMatch(string PKFieldValue);
-		bool RecordSetUsesEncryption();
-		void Encrypt();
-		void Decrypt();
-	}
-
 	public class SearchResult
 	{
 		public bool Found;

@@ -69,6 +69,11 @@ namespace QuickMove.Common {
             DataTable.Save();
         }
 
+        public void AddApplicationLogToRichTextBox(ApplicationLogRow Row, bool ImmediateSave, bool LoadFirst)
+        {
+            AddRow(Row, ImmediateSave, LoadFirst);
+        }
+
         public void AddRow(ApplicationLogRow Row, bool ImmediateSave, bool LoadFirst)
         {
             DataTable.AddRow(Row, ImmediateSave, LoadFirst);

@@ -4,12 +4,11 @@ namespace QuickMove.Common
     using System.Windows.Forms;
     using FenriVo.DataFiles;
     using FenriVo.Messaging;
-    using FenriVo.Security;
     using QuickMove.Messaging;
 
     public sealed class CLLicense
     {
-        private Encryption _Encryption;
+        private CryptoHelper _Encryption;
         public static bool GonePro;
         private static CLLicense _CLLicense;
         private KeyDetail _KeyDetail = new KeyDetail();
@@ -31,7 +30,7 @@ namespace QuickMove.Common
                 {
                     _CLLicense = new CLLicense();
                     Common.AppAction.GoProChanged += new Common.dGoProStatus(_CLLicense.AppAction_GoProChanged);
-                    _CLLicense._Encryption = new Encryption("ENCRYPTION_KEY_PLACEHOLDER");
+                    _CLLicense._Encryption = new CryptoHelper("ENCRYPTION_KEY_PLACEHOLDER");
                     _CLLicense._KeyDetail.Load();
                     LicenseResult LR = _CLLicense.Check(_CLLicense._KeyDetail.KeySent(), _CLLicense._KeyDetail.LicUserName());
                     AppAction.AnnounceGoProChange(LR.IsLicOK);

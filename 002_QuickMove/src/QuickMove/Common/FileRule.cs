@@ -54,6 +54,10 @@ namespace QuickMove.Common
             return DataTable.FindIndex(PKFieldValue.ToString(), LoadFirst);
         }
 
+        public void ReapplyDataFileValidValues()
+        {
+        }
+
         public void BackupFile()
         {
             DataTable.BackupFile();

@@ -152,6 +152,31 @@ namespace QuickMove.Common
             }
         }
 
+        private void EditFavFolder()
+        {
+        }
+
+        private FavFolderRow GetSelectedFavFolderRow()
+        {
+            return GetFavFolderRow(grid.SelectedRows[0].Index);
+        }
+
+        private void OK_B_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void miDel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void miAdd_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void grid_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
         private void Cancel_B_Click(object sender, EventArgs e)
         {
             // Cancel leaves an empty path, not the last selected one.

@@ -2,7 +2,7 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using FenriVo.DataFiles;
 using QuickMove.Messaging;
-using MessageParts = FenriVo.Messaging.FenriVo.Messaging.Globals.MessageParts;
+using MessageParts = FenriVo.Messaging.Globals.MessageParts;
 
 namespace QuickMove.Common
 {

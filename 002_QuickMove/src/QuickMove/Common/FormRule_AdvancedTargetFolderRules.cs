@@ -483,6 +483,15 @@ namespace QuickMove.Common
             }
         }
 
+        private bool IsMoveToSubFolderAllowed()
+        {
+            return true;
+        }
+
+        private void imageHelp_Click(object sender, EventArgs e)
+        {
+        }
+
         private void tbFindSubFolder_PathToBuild_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             this.validateTextBox(this.tbFindSubFolder_PathToBuild, this.cbMoveToSub_BuildPath);

@@ -14,7 +14,7 @@ namespace QuickMove.Common
 
         public KeyDetail()
         {
-            DataTable.Init(_Path, _Path + @"\License.xml");
+            DataTable.Init(_Path + @"\License.xml");
         }
         /// <summary>
         /// Only the first row counts; with no rows both getters return empty strings, which Check

@@ -20,5 +20,18 @@ namespace QuickMove.Common
         {
             return this.PK.ToString() == Value;
         }
+
+        public bool RecordSetUsesEncryption()
+        {
+            return false;
+        }
+
+        public void Encrypt()
+        {
+        }
+
+        public void Decrypt()
+        {
+        }
     }
 }

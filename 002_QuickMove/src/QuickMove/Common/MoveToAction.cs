@@ -3,6 +3,7 @@ using System;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
+using QuickMove.Messaging;
 
 namespace QuickMove.Common
 {
@@ -67,6 +68,11 @@ namespace QuickMove.Common
             }
         }
         #endregion
+
+        public void RaiseError(string CustomErrorMessage, string SystemErrorMessage, string InnerException)
+        {
+            StaticMessages.Messages.Error(CustomErrorMessage, SystemErrorMessage + Environment.NewLine + InnerException);
+        }
 
     }
 

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+/// <summary>
+/// Copies the selected grid rows to the clipboard.
+/// </summary>
+internal static class GridClipboard
+{
+    internal static void a(DataGridView Grid, DataGridViewClipboardCopyMode CopyMode)
+    {
+        Grid.ClipboardCopyMode = CopyMode;
+        DataObject content = Grid.GetClipboardContent();
+        if (content != null)
+            Clipboard.SetDataObject(content);
+    }
+}

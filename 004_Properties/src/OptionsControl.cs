@@ -1,0 +1,9 @@
+/// <summary>
+/// The Options page.
+/// </summary>
+internal class OptionsControl : QuickMove.Common.UCBase
+{
+    internal void LoadSettings()
+    {
+    }
+}

@@ -1,0 +1,54 @@
+using System.Configuration;
+
+namespace QuickMoveManager.Properties
+{
+    /// <summary>
+    /// The manager's user settings, kept per user and carried over to a new version once.
+    /// </summary>
+    internal sealed class Settings : ApplicationSettingsBase
+    {
+        public static Settings Default { get; } = (Settings)Synchronized(new Settings());
+
+        [UserScopedSetting, DefaultSettingValue("True")]
+        public bool UpgradeRequired
+        {
+            get { return (bool)this[nameof(UpgradeRequired)]; }
+            set { this[nameof(UpgradeRequired)] = value; }
+        }
+
+        [UserScopedSetting, DefaultSettingValue("Default")]
+        public string Theme
+        {
+            get { return (string)this[nameof(Theme)]; }
+            set { this[nameof(Theme)] = value; }
+        }
+
+        [UserScopedSetting, DefaultSettingValue("False")]
+        public bool DataFileMaintDone
+        {
+            get { return (bool)this[nameof(DataFileMaintDone)]; }
+            set { this[nameof(DataFileMaintDone)] = value; }
+        }
+
+        [UserScopedSetting, DefaultSettingValue("True")]
+        public bool MinimiseToTray
+        {
+            get { return (bool)this[nameof(MinimiseToTray)]; }
+            set { this[nameof(MinimiseToTray)] = value; }
+        }
+
+        [UserScopedSetting, DefaultSettingValue("True")]
+        public bool ShowMoveTrayNotification
+        {
+            get { return (bool)this[nameof(ShowMoveTrayNotification)]; }
+            set { this[nameof(ShowMoveTrayNotification)] = value; }
+        }
+
+        [UserScopedSetting, DefaultSettingValue("True")]
+        public bool CheckForUpdatesOnStartup
+        {
+            get { return (bool)this[nameof(CheckForUpdatesOnStartup)]; }
+            set { this[nameof(CheckForUpdatesOnStartup)] = value; }
+        }
+    }
+}

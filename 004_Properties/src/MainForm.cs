@@ -126,6 +126,11 @@ internal partial class MainForm : Form
         // form after disposal.
         clAppService.ServiceClass.OnHostHasBeenLost -= AppAction.ComHasBeenLost;
         AppAction.EM_Service2QM_ServiceStop -= ExitManageApp;
+        AppAction.PopUpRequested -= AddToNotificationQueue;
+        AppAction.StatusChanged -= AddToNotificationQueue;
+        AppAction.MessageLogged -= AddToTrayNotificationQueue;
+        AppAction.ApplicationLogAdded -= AddToLogQueue;
+        AppAction.MinimiseSettingsChanged -= StoreAppFormState;
         if (clAppLog != null)
             clAppLog.Dispose();
         base.Dispose(disposing);
@@ -537,6 +542,14 @@ internal partial class MainForm : Form
         pageOptions = new OptionsControl { Dock = DockStyle.Fill };
         pageAbout = new AboutPanel { Dock = DockStyle.Fill };
         clAppLog = new ApplicationLog(1000000, 30);
+
+        AppAction.PopUpRequested += AddToNotificationQueue;
+        AppAction.StatusChanged += AddToNotificationQueue;
+        AppAction.MessageLogged += AddToTrayNotificationQueue;
+        AppAction.ApplicationLogAdded += AddToLogQueue;
+        AppAction.MinimiseSettingsChanged += StoreAppFormState;
+        AppAction.EM_Service2QM_ServiceStop += ExitManageApp;
+
         ShowHomePage();
     }
 

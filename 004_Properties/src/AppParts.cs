@@ -46,8 +46,29 @@ internal static class ThemeManager
 /// </summary>
 internal static class DataFileLoader
 {
+    /// <summary>
+    /// Checks that the named data file (TextTransform.c(name)) can be had: opened for reading and
+    /// writing, made empty in its folder when missing and CreateIfMissing. False when it can't.
+    /// </summary>
     internal static bool Reload(string DataFileName, bool CreateIfMissing)
     {
-        return true;
+        string PathAndFilename = TextTransform.c(DataFileName);
+        try
+        {
+            if (!System.IO.File.Exists(PathAndFilename))
+            {
+                if (!CreateIfMissing)
+                    return false;
+                QuickMove.Common.Globals.CheckPath(System.IO.Path.GetDirectoryName(PathAndFilename));
+            }
+            using (new System.IO.FileStream(PathAndFilename, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite))
+            {
+            }
+            return true;
+        }
+        catch (System.Exception ex) when (ex is System.IO.IOException || ex is System.UnauthorizedAccessException)
+        {
+            return false;
+        }
     }
 }

@@ -7,6 +7,7 @@ namespace Alphaleonis.Win32.Filesystem
     {
         public static bool Exists(string path) => System.IO.File.Exists(path);
         public static void Copy(string sourceFileName, string destFileName) => System.IO.File.Copy(sourceFileName, destFileName);
+        public static void Copy(string sourceFileName, string destFileName, bool overwrite) => System.IO.File.Copy(sourceFileName, destFileName, overwrite);
         public static void Delete(string path) => System.IO.File.Delete(path);
         public static void Move(string sourceFileName, string destFileName) => System.IO.File.Move(sourceFileName, destFileName);
     }

@@ -165,7 +165,7 @@ namespace FenriVo.DataFiles
 					{
 						Directory.CreateDirectory(Path);
 					}
-					File.Copy(dataFile.OutputPathAndFilename, Filename);
+					File.Copy(dataFile.OutputPathAndFilename, Filename, true);
 					CLD.ClearOldDateStampFiles(Path, 366, "XML");
 				}
 				return true;

@@ -9,14 +9,20 @@ namespace FenriVo.Toolbox
     {
         public static readonly Errors err = new Errors();
 
+        /// <summary>
+        /// A plain notice, such as where a backup went.
+        /// </summary>
         public void MessageBox(string Message)
         {
-            System.Windows.Forms.MessageBox.Show(Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            System.Windows.Forms.MessageBox.Show(Message, "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
+        /// <summary>
+        /// An error: what failed, then the system's own message.
+        /// </summary>
         public void MessageBox(string Message, string SystemMessage)
         {
-            MessageBox(Message + System.Environment.NewLine + SystemMessage);
+            System.Windows.Forms.MessageBox.Show(Message + System.Environment.NewLine + SystemMessage, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         public void MessageBoxWarning(string Message)

@@ -54,8 +54,16 @@ namespace QuickMove.Common
             return DataTable.FindIndex(PKFieldValue.ToString(), LoadFirst);
         }
 
+        /// <summary>
+        /// Rewrites the rule file through the current row layout: loading gives each rule the
+        /// defaults for values its file lacks and passes the rest through the rule's setters, and
+        /// saving writes those valid values back. Backed up first, like every change.
+        /// </summary>
         public void ReapplyDataFileValidValues()
         {
+            BackupFile();
+            Load();
+            Save();
         }
 
         public void BackupFile()

@@ -28,7 +28,9 @@ namespace QuickMove.Common
 
         public FormBaseDialog()
         {
-            panelButtons = new Panel { Dock = DockStyle.Bottom, Height = 38, Padding = new Padding(5, 10, 5, 5), Name = "panelButtons" };
+            // Buttons at least 26 px high in the dialogs' 36/38 px bars: Mono draws no text on a
+            // button too low for its font.
+            panelButtons = new Panel { Dock = DockStyle.Bottom, Height = 38, Padding = new Padding(5), Name = "panelButtons" };
             btCancel = new Button { Dock = DockStyle.Right, Width = 75, Text = "Cancel", Name = "btCancel", DialogResult = DialogResult.Cancel, UseVisualStyleBackColor = true };
             panelSpacer = new Panel { Dock = DockStyle.Right, Width = 5, Name = "panelSpacer" };
             btOK = new Button { Dock = DockStyle.Right, Width = 75, Text = "OK", Name = "btOK", UseVisualStyleBackColor = true };

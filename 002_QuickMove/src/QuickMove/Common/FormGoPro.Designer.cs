@@ -167,7 +167,8 @@ namespace QuickMove.Common
             // 
             this.buttonTest.Location = new System.Drawing.Point(415, 326);
             this.buttonTest.Name = "buttonTest";
-            this.buttonTest.Size = new System.Drawing.Size(132, 23);
+            // 26 high: Mono draws no text on a lower button in this font.
+            this.buttonTest.Size = new System.Drawing.Size(132, 26);
             this.buttonTest.TabIndex = 29;
             this.buttonTest.Text = "Test";
             this.buttonTest.UseVisualStyleBackColor = true;

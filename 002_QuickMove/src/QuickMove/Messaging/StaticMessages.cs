@@ -9,11 +9,26 @@ namespace QuickMove.Messaging
     {
         const string Title = "QuickMove";
 
+        /// <summary>
+        /// The text as shown: each backspace (MessageParts.BackSpace) takes back the character
+        /// before it, and is dropped where there is none.
+        /// </summary>
+        static string Shown(string Message)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in Message)
+            {
+                if (c != '\b') sb.Append(c);
+                else if (sb.Length > 0) sb.Length--;
+            }
+            return sb.ToString();
+        }
+
         public static class Messages
         {
             public static void Error(string Message)
             {
-                MessageBox.Show(Message, Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Shown(Message), Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             public static void Error(string Message, string Detail)
@@ -23,7 +38,7 @@ namespace QuickMove.Messaging
 
             public static void Info_OK(string Message)
             {
-                MessageBox.Show(Message, Title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Shown(Message), Title, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -31,7 +46,7 @@ namespace QuickMove.Messaging
         {
             public static DialogResult Info_YesNo(string Message)
             {
-                return MessageBox.Show(Message, Title, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                return MessageBox.Show(Shown(Message), Title, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
 
             public static void Error(string Message, string Detail)

@@ -154,6 +154,17 @@ namespace QuickMove.Common
 
         private void EditFavFolder()
         {
+            if (grid.SelectedRows.Count == 0)
+            {
+                return;
+            }
+            FavFolderRow row = GetSelectedFavFolderRow();
+            if (AskFavFolder(row))
+            {
+                // The PK stays, so the saved row is replaced rather than added again.
+                favFolder.ReplaceRow(row);
+                ShowRowsSelecting(row);
+            }
         }
 
         private FavFolderRow GetSelectedFavFolderRow()
@@ -163,18 +174,88 @@ namespace QuickMove.Common
 
         private void OK_B_Click(object sender, EventArgs e)
         {
+            // With no favourite selected the path stays empty, as after Cancel.
+            PathToMoveTo = grid.SelectedRows.Count == 0 ? "" : GetSelectedFavFolderRow().FavFolderPath;
+            DialogResult = DialogResult.OK;
         }
 
         private void miDel_Click(object sender, EventArgs e)
         {
+            foreach (DataGridViewRow row in grid.SelectedRows)
+            {
+                favFolder.Delete(GetFavFolderRow(row.Index), false, false);
+            }
+            favFolder.Save();
+            LoadRows(favFolder);
         }
 
         private void miAdd_Click(object sender, EventArgs e)
         {
+            FavFolderRow row = new FavFolderRow() { PK = DateTime.Now, FavName = "", FavFolderPath = "" };
+            if (AskFavFolder(row))
+            {
+                favFolder.AddRow(row, true, true);
+                ShowRowsSelecting(row);
+            }
         }
 
         private void grid_DoubleClick(object sender, EventArgs e)
         {
+            // The Double-Click menu decides: select the folder and close, or edit it.
+            if (Settings.Default.FavFoldersDoubleClickSelects)
+            {
+                OK_B_Click(sender, e);
+            }
+            else
+            {
+                EditFavFolder();
+            }
+        }
+
+        /// <summary>
+        /// Reloads the grid from the table and selects the given row (grid rows follow the table's
+        /// order).
+        /// </summary>
+        private void ShowRowsSelecting(FavFolderRow row)
+        {
+            LoadRows(favFolder);
+            int index = favFolder.FindIndexByPK(row.PK, false);
+            grid.ClearSelection();
+            grid.Rows[index].Selected = true;
+        }
+
+        /// <summary>
+        /// Asks for the favourite's name and folder (typed, or the folder picked with "...");
+        /// true and the row filled when the user clicks OK.
+        /// </summary>
+        private bool AskFavFolder(FavFolderRow row)
+        {
+            using (FormBaseDialog F = new FormBaseDialog() { Text = "Fav Folder", ClientSize = new Size(420, 100), StartPosition = FormStartPosition.CenterParent })
+            {
+                TextBox tbName = new TextBox() { Name = "tbFavName", Text = row.FavName, Location = new Point(60, 10), Width = 350 };
+                TextBox tbFolder = new TextBox() { Name = "tbFavFolder", Text = row.FavFolderPath, Location = new Point(60, 36), Width = 320 };
+                Button btBrowse = new Button() { Text = "...", Location = new Point(385, 35), Width = 25 };
+                btBrowse.Click += (s, e) =>
+                {
+                    using (FolderBrowserDialog FB = new FolderBrowserDialog() { SelectedPath = tbFolder.Text })
+                    {
+                        if (FB.ShowDialog(F) == DialogResult.OK)
+                        {
+                            tbFolder.Text = FB.SelectedPath;
+                        }
+                    }
+                };
+                F.Controls.AddRange(new Control[] { new Label() { Text = "Name:", Location = new Point(8, 13), AutoSize = true }, tbName, new Label() { Text = "Folder:", Location = new Point(8, 39), AutoSize = true }, tbFolder, btBrowse });
+                F.btOK.DialogResult = DialogResult.OK;
+                F.ActiveControl = tbName;
+                if (F.ShowDialog(this) != DialogResult.OK)
+                {
+                    return false;
+                }
+                row.FavName = tbName.Text;
+                row.FavFolderPath = tbFolder.Text;
+                return true;
+            }
         }
 
         private void Cancel_B_Click(object sender, EventArgs e)

@@ -430,8 +430,9 @@ namespace QuickMove.Common
             // first validate all child controls
             this.ValidateChildren();
 
-            // test all controls
-            foreach (Control ctrl in this.Controls)
+            // test all controls (copies of the lists: under Mono, GetError adds an icon control
+            // beside each control it is asked about, which would keep the walk going for ever)
+            foreach (Control ctrl in new System.Collections.ArrayList(this.Controls))
             {
                 // GetError returns an empty string for a control with no error. Only the form's
                 // direct children and panelMain's children are checked, and the error holders used
@@ -442,7 +443,7 @@ namespace QuickMove.Common
                 }
             }
 
-            foreach (Control control in this.panelMain.Controls)
+            foreach (Control control in new System.Collections.ArrayList(this.panelMain.Controls))
             {
                 if (this.errorProvider.GetError(control) != string.Empty) // something is wrong
                 {
@@ -490,6 +491,7 @@ namespace QuickMove.Common
 
         private void imageHelp_Click(object sender, EventArgs e)
         {
+            QuickMove.Messaging.StaticMessages.Messages.Info_OK(QuickMove.Common.Properties.Resources.FormRule_AdvancedTargetFolderRules_Help);
         }
 
         private void tbFindSubFolder_PathToBuild_Validating(object sender, System.ComponentModel.CancelEventArgs e)
@@ -685,7 +687,8 @@ namespace QuickMove.Common
             this.linklabelTestRegEx.TabIndex = 7;
             this.linklabelTestRegEx.TabStop = true;
             this.linklabelTestRegEx.Text = ResourceStrings.Lookup(20073);
-            this.linklabelTestRegEx.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            // TopLeft: Mono draws and hit-tests a right-aligned link outside its bounds.
+            this.linklabelTestRegEx.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.linklabelTestRegEx.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelRegExAdvanced_LinkClicked);
             //
             // comboBoxRegEx

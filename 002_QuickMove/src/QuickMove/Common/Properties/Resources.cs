@@ -71,6 +71,8 @@ namespace QuickMove.Common.Properties
 
         internal static string FormRule_AdvancedTargetFolderRules_RegEx_InclGroup_1_Text => ResourceManager.GetString("FormRule_AdvancedTargetFolderRules_RegEx_InclGroup_1_Text", resourceCulture);
 
+        internal static string FormRule_AdvancedTargetFolderRules_Help => ResourceManager.GetString("FormRule_AdvancedTargetFolderRules_Help", resourceCulture);
+
         internal static string FormRule_AdvancedTargetFolderRules_RegEx_InclGroup_1_PathToBuild => ResourceManager.GetString("FormRule_AdvancedTargetFolderRules_RegEx_InclGroup_1_PathToBuild", resourceCulture);
     }
 }

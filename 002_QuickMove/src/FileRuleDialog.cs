@@ -82,8 +82,15 @@ public partial class FileRuleDialog : FormBaseDialog
         ProcessFileRule();
     }
 
+    /// <summary>
+    /// Reads the selected rule back into FileRuleRow and closes with OK; does nothing when no rule
+    /// is selected.
+    /// </summary>
     private void ProcessFileRule()
     {
+        if (ucRuleGrid.grid.SelectedRows.Count == 0) return;
+        FileRuleRow = ucRuleGrid.ReadRow(ucRuleGrid.grid.SelectedRows[0].Index);
+        DialogResult = DialogResult.OK;
     }
 
     private void InitializeComponent()

@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using QuickMove.Common;
+using Xunit;
+
+public class DialogTests
+{
+    static T Field<T>(object form, string name)
+    {
+        return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+    }
+
+    [Fact]
+    public void FavouriteFolderIsAddedSelectedAndReturned()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "fav" + Guid.NewGuid().ToString("N"));
+        try
+        {
+            using (FormFavFolders form = new FormFavFolders(Direction.Incoming))
+            {
+                form.Show();
+                ModalWatcher.Run(() => Field<ToolStripButton>(form, "toolStripButton1").PerformClick(), f =>
+                {
+                    f.Controls.Find("tbFavName", true)[0].Text = "Test";
+                    f.Controls.Find("tbFavFolder", true)[0].Text = folder;
+                    ((FormBaseDialog)f).btOK.PerformClick();
+                });
+                form.btOK.PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(folder, form.PathToMoveTo);
+            }
+            FavFolder saved = new FavFolder();
+            saved.Load();
+            Assert.Contains(saved.DataTable.Rows, r => r.FavFolderPath == folder && r.FavName == "Test");
+        }
+        finally
+        {
+            FavFolder saved = new FavFolder();
+            saved.Load();
+            saved.DataTable.Rows.RemoveAll(r => r.FavFolderPath == folder);
+            saved.Save();
+        }
+    }
+
+    [Fact]
+    public void LicenceTestCatchesAnEmptyNameOrKeyAndRefusesAKey()
+    {
+        using (FormGoPro form = new FormGoPro(false, "Go Pro"))
+        {
+            form.Show();
+            var seen = ModalWatcher.Run(() => Field<Button>(form, "buttonTest").PerformClick());
+            Assert.Contains("Enter your Username and Key", Assert.Single(seen));
+
+            Field<TextBox>(form, "textBoxUserName").Text = "Jane Doe";
+            Field<TextBox>(form, "textBoxKey").Text = "SmFuZSBEb2U=";
+            // Save tests first; the refused key is reported and nothing is asked or saved.
+            seen = ModalWatcher.Run(() => form.btOK.PerformClick());
+            Assert.Contains("Username and Key are incorrect", Assert.Single(seen));
+            Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            Assert.False(CLLicense.GonePro);
+        }
+    }
+
+    [Fact]
+    public void AdvancedRulesSaveARegexActionIntoTheRuleAndCatchAMissingRegex()
+    {
+        FileRuleRow rule = new FileRuleRow() { PathToMoveTo = "/tmp" };
+        using (FormRule_AdvancedTargetFolderRules form = new FormRule_AdvancedTargetFolderRules(rule, "/tmp/2024-05 report.pdf"))
+        {
+            form.Show();
+            Field<CheckBox>(form, "cbMoveToSubFolder").Checked = true;
+            Field<RadioButton>(form, "rbFindSubFolder_RegEx").Checked = true;
+            ComboBox regEx = Field<ComboBox>(form, "comboBoxRegEx");
+            regEx.Text = "";
+            form.btOK.PerformClick();
+            Assert.Empty(rule.MoveToActions);
+
+            regEx.Text = @"^(\d{4})";
+            form.btOK.PerformClick();
+            MoveToAction_MoveToFolderBasedOnFilename action = Assert.IsType<MoveToAction_MoveToFolderBasedOnFilename>(Assert.Single(rule.MoveToActions));
+            Assert.Equal(MoveToFolderBasedOnFilenameOption.RegEx, action.MoveToFolderBasedOnFilenameOption);
+            Assert.Equal(@"^(\d{4})", action.RegEx);
+        }
+    }
+
+    [Fact]
+    public void RulePickerReturnsTheChosenRule()
+    {
+        FileRule rules = new FileRule();
+        rules.DataTable.Rows.Add(new FileRuleRow() { PK = new DateTime(2024, 1, 1), RuleName = "Invoices", PathToMoveTo = "/tmp/a" });
+        rules.DataTable.Rows.Add(new FileRuleRow() { PK = new DateTime(2024, 1, 2), RuleName = "Photos", PathToMoveTo = "/tmp/b" });
+        using (FileRuleDialog dialog = new FileRuleDialog(rules))
+        {
+            dialog.Show();
+            Field<UCRuleGrid>(dialog, "ucRuleGrid").grid.Rows[1].Selected = true;
+            dialog.btOK.PerformClick();
+            Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            Assert.Equal("Photos", dialog.FileRuleRow.RuleName);
+        }
+    }
+}

@@ -64,24 +64,20 @@ public class DialogTests
     }
 
     [Fact]
-    public void AdvancedRulesSaveARegexActionIntoTheRuleAndCatchAMissingRegex()
+    public void AdvancedRulesRefuseMovingIntoSubFoldersWithoutALicence()
     {
         FileRuleRow rule = new FileRuleRow() { PathToMoveTo = "/tmp" };
         using (FormRule_AdvancedTargetFolderRules form = new FormRule_AdvancedTargetFolderRules(rule, "/tmp/2024-05 report.pdf"))
         {
             form.Show();
-            Field<CheckBox>(form, "cbMoveToSubFolder").Checked = true;
-            Field<RadioButton>(form, "rbFindSubFolder_RegEx").Checked = true;
-            ComboBox regEx = Field<ComboBox>(form, "comboBoxRegEx");
-            regEx.Text = "";
+            CheckBox subFolder = Field<CheckBox>(form, "cbMoveToSubFolder");
+            // The user's click on "move to sub-folder" meets the licence check: Go Pro is shown.
+            var seen = ModalWatcher.Run(() => typeof(CheckBox).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(subFolder, new object[] { EventArgs.Empty }));
+            Assert.Contains("Sorry, you can't move files into sub-folders yet", Assert.Single(seen));
+            Assert.False(subFolder.Checked);
             form.btOK.PerformClick();
+            Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Empty(rule.MoveToActions);
-
-            regEx.Text = @"^(\d{4})";
-            form.btOK.PerformClick();
-            MoveToAction_MoveToFolderBasedOnFilename action = Assert.IsType<MoveToAction_MoveToFolderBasedOnFilename>(Assert.Single(rule.MoveToActions));
-            Assert.Equal(MoveToFolderBasedOnFilenameOption.RegEx, action.MoveToFolderBasedOnFilenameOption);
-            Assert.Equal(@"^(\d{4})", action.RegEx);
         }
     }
 

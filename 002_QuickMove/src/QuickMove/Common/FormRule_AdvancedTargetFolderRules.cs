@@ -484,9 +484,18 @@ namespace QuickMove.Common
             }
         }
 
+        /// <summary>
+        /// Moving into sub-folders is a Pro feature: without a licence the user is told so.
+        /// </summary>
         private bool IsMoveToSubFolderAllowed()
         {
-            return true;
+            // Instance loads the stored key and announces the check's result, which sets GonePro.
+            if (CLLicense.Instance != null && CLLicense.GonePro)
+            {
+                return true;
+            }
+            CLLicense.ShowGoProNoGo("move files into sub-folders");
+            return false;
         }
 
         private void imageHelp_Click(object sender, EventArgs e)

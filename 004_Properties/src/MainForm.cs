@@ -122,6 +122,7 @@ internal partial class MainForm : Form
         {
             components.Dispose();
         }
+        clAppService.Close();
         // Detaches the handlers on the static AppAction events, so they no longer call into this
         // form after disposal.
         clAppService.ServiceClass.OnHostHasBeenLost -= AppAction.ComHasBeenLost;

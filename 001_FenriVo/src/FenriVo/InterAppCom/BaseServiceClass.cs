@@ -1,3 +1,4 @@
+using System.Threading;
 using System.Windows.Forms;
 
 namespace FenriVo.InterAppCom
@@ -11,9 +12,26 @@ namespace FenriVo.InterAppCom
 
         public event MethodInvoker OnHostHasBeenLost;
 
-        protected void HostHasBeenLost()
+        /// <summary>
+        /// The thread that calls from the link are handed to (the UI thread); none runs them at once
+        /// on the caller's thread.
+        /// </summary>
+        public SynchronizationContext Context;
+
+        internal void HostHasBeenLost()
         {
-            OnHostHasBeenLost?.Invoke();
+            Post(() => OnHostHasBeenLost?.Invoke());
+        }
+
+        /// <summary>
+        /// Hands the call on without waiting for it, so a busy UI thread never holds up the link.
+        /// </summary>
+        protected void Post(MethodInvoker Call)
+        {
+            if (Context == null)
+                Call();
+            else
+                Context.Post(State => Call(), null);
         }
     }
 }

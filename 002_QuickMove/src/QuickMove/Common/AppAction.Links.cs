@@ -22,8 +22,17 @@ namespace QuickMove.Common
             LogWritten?.Invoke(LogString);
         }
 
+        /// <summary>
+        /// Shown as a pop-up even while the window is open.
+        /// </summary>
         public static void ComHasBeenLost()
         {
+            NotifyPopUp("The link to the QuickMove service has been lost.", true);
+        }
+
+        public static void AnnounceServiceStop()
+        {
+            EM_Service2QM_ServiceStop?.Invoke();
         }
 
         public static void g(bool ManualUpdateRequested)

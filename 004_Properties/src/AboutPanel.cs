@@ -123,18 +123,30 @@ internal partial class AboutPanel : QuickMove.Common.UCBase
 
     private void ShowAboutInfo()
     {
+        lbl_productDesc.Text = AppTitle;
+        lbl_Version.Text = AppVersion;
+        lbl_product.Text = AppProduct;
+        lbl_copyrigth.Text = AppCopyright;
+        lbl_company.Text = AppCompany;
+        lbl_user.Text = GetUserName();
+        lbl_machine.Text = GetMachineName();
     }
 
+    // The maker's link opens what the logo opens, the product's link what the main window's app
+    // image opens; the import item starts the same tool as the export item.
     private void lk_Fenrivo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
+        Process.Start(ResourceStrings.a(35367));
     }
 
     private void lk_QuickMoveWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
+        Process.Start("https://www.vendor.example");
     }
 
     private void menuStrip1mnu_Import_from_IMPORT_file_Click(object sender, EventArgs e)
     {
+        Process.Start(ResourceStrings.a(35615));
     }
 
     private void pb_logo_Click(object sender, EventArgs e)
@@ -144,7 +156,7 @@ internal partial class AboutPanel : QuickMove.Common.UCBase
 
     private void lk_OpenSourceCommunity_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        AppAction.g(true);
+        AppAction.NotifyManualUpdate(true);
     }
 
     private void MenuHelp_Click(object sender, EventArgs e)

@@ -1,6 +1,9 @@
 using FenriVo.Toolbox;
+using QuickMove.Common;
 using QuickMoveManager;
+using QuickMoveManager.Properties;
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 /// <summary>
@@ -12,6 +15,11 @@ internal partial class FileMoveForm : ToolbarFormBase
     /// Is the Request to cancel this operation
     /// </summary>
     bool CancelRequest = false;
+
+    /// <summary>
+    /// The data files to move: each file's path with the path it moves to
+    /// </summary>
+    internal Dictionary<string, string> DataFiles = new Dictionary<string, string>();
 
     /// <summary>
     /// Helper class component
@@ -101,6 +109,21 @@ internal partial class FileMoveForm : ToolbarFormBase
 
     void DoTask()
     {
+        lbl_Overview.Text = Resource.str_DataFileMaint;
+        bool AllMoved = true;
+        foreach (KeyValuePair<string, string> DataFile in DataFiles)
+        {
+            AllMoved = MoveFile(DataFile.Key, DataFile.Value, true) && AllMoved;
+        }
+
+        // only when every file got moved is the maintenance recorded as done, else it runs again on the next start
+        if (AllMoved)
+        {
+            Settings.Default.DataFileMaintDone = true;
+            Settings.Default.Save();
+        }
+        AddLogEntry(AllMoved ? Resource.str_DataFileMaintDone : Resource.str_DataFileMaintFailed);
+        btnCancel.Enabled = true;
     }
 
     private void btnOk_Click(object sender, EventArgs e)
@@ -115,6 +138,8 @@ internal partial class FileMoveForm : ToolbarFormBase
 
     private void FileMoveForm_FormClosing(object sender, FormClosingEventArgs e)
     {
+        // the steps shown go to the application log too
+        AppAction.NotifyApplicationLog(BuildLogString());
     }
 
     void AddLogEntry(string info)

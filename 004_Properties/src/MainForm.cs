@@ -131,6 +131,7 @@ internal partial class MainForm : Form
         AppAction.MessageLogged -= AddToTrayNotificationQueue;
         AppAction.ApplicationLogAdded -= AddToLogQueue;
         AppAction.MinimiseSettingsChanged -= StoreAppFormState;
+        AppAction.ShowFavorites -= appUpdater.CheckForUpdate;
         if (clAppLog != null)
             clAppLog.Dispose();
         base.Dispose(disposing);
@@ -186,6 +187,12 @@ internal partial class MainForm : Form
         {
             using (FileMoveForm f = new FileMoveForm())
             {
+                // The data files kept in the user's folder under the program's root move to the
+                // shared data folder.
+                string OldFolder = TextTransform.GetUserDataFolder(appRoot.Name);
+                if (System.IO.Directory.Exists(OldFolder))
+                    foreach (string DataFile in System.IO.Directory.GetFiles(OldFolder, "*.xml"))
+                        f.DataFiles.Add(DataFile, TextTransform.c(System.IO.Path.GetFileName(DataFile)));
                 f.ShowDialog();
             }
         }
@@ -542,6 +549,11 @@ internal partial class MainForm : Form
         pageOptions = new OptionsControl { Dock = DockStyle.Fill };
         pageAbout = new AboutPanel { Dock = DockStyle.Fill };
         clAppLog = new ApplicationLog(1000000, 30);
+        // Rows are added without loading first, so the log is loaded once here to keep its
+        // earlier rows when it is saved.
+        clAppLog.Load();
+
+        SetAppTitle(pageAbout.AppVersion);
 
         AppAction.PopUpRequested += AddToNotificationQueue;
         AppAction.StatusChanged += AddToNotificationQueue;
@@ -549,29 +561,83 @@ internal partial class MainForm : Form
         AppAction.ApplicationLogAdded += AddToLogQueue;
         AppAction.MinimiseSettingsChanged += StoreAppFormState;
         AppAction.EM_Service2QM_ServiceStop += ExitManageApp;
+        AppAction.ShowFavorites += appUpdater.CheckForUpdate;
+
+        if (!CheckDataFilesLoaded())
+        {
+            MessageBox.Show("The data files could not be loaded.", lAppTitle);
+            Close();
+            return;
+        }
+        DataFileMaintenance();
+
+        StoreAppFormState(Settings.Default.MinimiseToTray, Settings.Default.MinimiseOnClose, Settings.Default.MinimiseOnRun);
+        if (bMinimiseOnRun)
+            WindowState = FormWindowState.Minimized;
+
+        QMUpdateTimer.Enabled = true;
+        tmrRefresh.Enabled = true;
 
         ShowHomePage();
     }
 
+    /// <summary>
+    /// Busy while an update check runs.
+    /// </summary>
     bool IsNotBusy()
     {
-        return true;
+        return !appUpdater.Busy;
     }
 
     void CheckForUpdate(bool ManualUpdateRequested)
     {
+        AppAction.NotifyManualUpdate(ManualUpdateRequested);
     }
 
     private void lblHelp_Click(object sender, EventArgs e)
     {
+        if (NavigateIfIsNotBusy())
+        {
+            NavigationReset();
+            panHelp.BackgroundImage = Resources.ResourceBitmap3;
+            // The same help the About page's Help item opens; when it can't be opened the user is
+            // told, and the window stays.
+            try
+            {
+                Process.Start(ResourceStrings.a(35388));
+            }
+            catch (Win32Exception ex)
+            {
+                MessageBox.Show(ex.Message, lAppTitle);
+            }
+        }
     }
 
     private void lblErrors_Click(object sender, EventArgs e)
     {
+        if (NavigateIfIsNotBusy())
+            ShowErrorsPage();
+    }
+
+    /// <summary>
+    /// The application log's rows, as the log shows them.
+    /// </summary>
+    bool ShowErrorsPage()
+    {
+        NavigationReset();
+
+        panErrors.BackgroundImage = Resources.ResourceBitmap3;
+
+        panContent.Controls.Add(clAppLog.RichTextBox);
+        clAppLog.RichTextBox.BringToFront();
+
+        return true;
     }
 
     private void tmrRefresh_Tick(object sender, EventArgs e)
     {
+        // Runs every 250 ms: the wait cursor shows while the window is busy.
+        UseWaitCursor = !IsNotBusy();
     }
 
     private void InitializeComponent()

@@ -15,7 +15,7 @@ namespace FenriVo.Toolbox
 
         public ToolbarFormBase()
         {
-            panel2 = new Panel { Dock = DockStyle.Bottom, Height = 38, Padding = new Padding(8), Name = "panel2" };
+            panel2 = new Panel { Dock = DockStyle.Bottom, Height = 33, Padding = new Padding(5), Name = "panel2" };
             btnCancel = new Button { Dock = DockStyle.Right, Width = 75, Text = "Cancel", Name = "btnCancel", DialogResult = DialogResult.Cancel };
             buttonSpacer = new Panel { Dock = DockStyle.Right, Width = 6, Name = "buttonSpacer" };
             btnDelete = new Button { Dock = DockStyle.Right, Width = 75, Text = "Delete", Name = "btnDelete" };
@@ -37,5 +37,8 @@ namespace FenriVo.Toolbox
         public const string str_CopyFinish = "Copied: ";
         public const string str_DeleteFile = "Deleting: ";
         public const string fs_DeletedFile = "Deleted: ";
+        public const string str_DataFileMaint = "Moving the data files to their new folder";
+        public const string str_DataFileMaintDone = "All data files are in place.";
+        public const string str_DataFileMaintFailed = "Not every data file could be moved; this runs again on the next start.";
     }
 }

@@ -26,8 +26,12 @@ namespace QuickMove.Common
         {
         }
 
+        /// <summary>
+        /// Another name for NotifyManualUpdate: the About page's link asks for an update check.
+        /// </summary>
         public static void g(bool ManualUpdateRequested)
         {
+            NotifyManualUpdate(ManualUpdateRequested);
         }
     }
 }

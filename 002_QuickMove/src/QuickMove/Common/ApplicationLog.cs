@@ -13,6 +13,12 @@ namespace QuickMove.Common {
         public XMLDataTable<ApplicationLogRow> DataTable = new XMLDataTable<ApplicationLogRow>();
 
         /// <summary>
+        /// The main screen's view of the log: every row added through AddApplicationLogToRichTextBox
+        /// is shown here as one line.
+        /// </summary>
+        public RichTextBox RichTextBox = new RichTextBox { ReadOnly = true, Dock = DockStyle.Fill };
+
+        /// <summary>
         /// This constructor attaches no archive handler, so ArchivePerformed never fires for a log
         /// opened by path.
         /// </summary>
@@ -72,6 +78,7 @@ namespace QuickMove.Common {
         public void AddApplicationLogToRichTextBox(ApplicationLogRow Row, bool ImmediateSave, bool LoadFirst)
         {
             AddRow(Row, ImmediateSave, LoadFirst);
+            RichTextBox.AppendText(Row.LogDateTime + " - " + Row.Detail + Environment.NewLine);
         }
 
         public void AddRow(ApplicationLogRow Row, bool ImmediateSave, bool LoadFirst)

@@ -50,5 +50,30 @@ namespace QuickMoveManager.Properties
             get { return (bool)this[nameof(CheckForUpdatesOnStartup)]; }
             set { this[nameof(CheckForUpdatesOnStartup)] = value; }
         }
+
+        [UserScopedSetting, DefaultSettingValue("False")]
+        public bool MinimiseOnClose
+        {
+            get { return (bool)this[nameof(MinimiseOnClose)]; }
+            set { this[nameof(MinimiseOnClose)] = value; }
+        }
+
+        [UserScopedSetting, DefaultSettingValue("False")]
+        public bool MinimiseOnRun
+        {
+            get { return (bool)this[nameof(MinimiseOnRun)]; }
+            set { this[nameof(MinimiseOnRun)] = value; }
+        }
+
+        /// <summary>
+        /// The folder (relative to the program's folder, or absolute) holding the version XML that
+        /// the update check reads as the offered version; it stands in for the update server.
+        /// </summary>
+        [UserScopedSetting, DefaultSettingValue("UpdateSource")]
+        public string UpdateSourceFolder
+        {
+            get { return (string)this[nameof(UpdateSourceFolder)]; }
+            set { this[nameof(UpdateSourceFolder)] = value; }
+        }
     }
 }

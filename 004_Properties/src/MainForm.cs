@@ -608,7 +608,7 @@ internal partial class MainForm : Form
             }
             catch (Win32Exception ex)
             {
-                MessageBox.Show(ex.Message, lAppTitle);
+                MessageBox.Show("Help could not be opened: " + ex.Message, lAppTitle);
             }
         }
     }

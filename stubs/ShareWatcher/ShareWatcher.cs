@@ -5,6 +5,10 @@ namespace ShareWatcher.LiveFileWatch
 {
     public class SettingsHandlers
     {
+        /// <summary>
+        /// Carries the file-watch library's settings over to a new version; the manager uses none
+        /// of them, so the stand-in has none to carry.
+        /// </summary>
         public void MigrateSettingsToNewVersion()
         {
         }

@@ -141,6 +141,15 @@ public class MainWindowTests
     }
 
     [Fact]
+    public void SettingsAtTheirDefaultReadBackUnchangedAfterASave()
+    {
+        string source = Settings.Default.UpdateSourceFolder;
+        Settings.Default.Save();
+        Settings.Default.Reload();
+        Assert.Equal(source, Settings.Default.UpdateSourceFolder);
+    }
+
+    [Fact]
     public void DataFileMaintenanceMovesTheOldDataFilesAndLogsTheSteps()
     {
         string name = "qm-test-" + Guid.NewGuid().ToString("N") + ".xml";

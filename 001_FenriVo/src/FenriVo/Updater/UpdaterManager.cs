@@ -25,6 +25,11 @@ namespace FenriVo.Updater
         public string VersionXMLFilename = "Version.xml";
         public string ErrorMessage1 = string.Empty;
 
+        /// <summary>
+        /// Carries the updater's own settings over to a new version. The updater keeps none in this
+        /// build: the update source is one of the manager's settings, which Program.Main carries
+        /// over just before calling this, so there is nothing left to do.
+        /// </summary>
         public void MigrateSettingsToNewVersion()
         {
         }

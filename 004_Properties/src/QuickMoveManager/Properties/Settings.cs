@@ -9,6 +9,19 @@ namespace QuickMoveManager.Properties
     {
         public static Settings Default { get; } = (Settings)Synchronized(new Settings());
 
+        /// <summary>
+        /// Mono's settings provider writes a blank value for every setting still at its default,
+        /// which reads back as an empty string; so each one is set to its value before saving.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+            {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         [UserScopedSetting, DefaultSettingValue("True")]
         public bool UpgradeRequired
         {

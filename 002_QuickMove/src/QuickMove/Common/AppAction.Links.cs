@@ -35,8 +35,12 @@ namespace QuickMove.Common
             EM_Service2QM_ServiceStop?.Invoke();
         }
 
+        /// <summary>
+        /// Another name for NotifyManualUpdate: the About page's link asks for an update check.
+        /// </summary>
         public static void g(bool ManualUpdateRequested)
         {
+            NotifyManualUpdate(ManualUpdateRequested);
         }
     }
 }

@@ -9,6 +9,19 @@ namespace QuickMoveManager.Properties
     {
         public static Settings Default { get; } = (Settings)Synchronized(new Settings());
 
+        /// <summary>
+        /// Mono's settings provider writes a blank value for every setting still at its default,
+        /// which reads back as an empty string; so each one is set to its value before saving.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+            {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         [UserScopedSetting, DefaultSettingValue("True")]
         public bool UpgradeRequired
         {
@@ -49,6 +62,31 @@ namespace QuickMoveManager.Properties
         {
             get { return (bool)this[nameof(CheckForUpdatesOnStartup)]; }
             set { this[nameof(CheckForUpdatesOnStartup)] = value; }
+        }
+
+        [UserScopedSetting, DefaultSettingValue("False")]
+        public bool MinimiseOnClose
+        {
+            get { return (bool)this[nameof(MinimiseOnClose)]; }
+            set { this[nameof(MinimiseOnClose)] = value; }
+        }
+
+        [UserScopedSetting, DefaultSettingValue("False")]
+        public bool MinimiseOnRun
+        {
+            get { return (bool)this[nameof(MinimiseOnRun)]; }
+            set { this[nameof(MinimiseOnRun)] = value; }
+        }
+
+        /// <summary>
+        /// The folder (relative to the program's folder, or absolute) holding the version XML that
+        /// the update check reads as the offered version; it stands in for the update server.
+        /// </summary>
+        [UserScopedSetting, DefaultSettingValue("UpdateSource")]
+        public string UpdateSourceFolder
+        {
+            get { return (string)this[nameof(UpdateSourceFolder)]; }
+            set { this[nameof(UpdateSourceFolder)] = value; }
         }
     }
 }

@@ -34,6 +34,8 @@ public class FileMoveLogTests
         string logFile = QMDataFiles.GetDataFilePath(Scope.Local);
         bool hadFile = File.Exists(logFile), hadFolder = Directory.Exists(Path.GetDirectoryName(logFile));
         FileMoveRow older = Move("older-" + Guid.NewGuid() + ".txt", 5), newer = Move("newer-" + Guid.NewGuid() + ".txt", 0);
+        // The data-file maintenance dialog is not part of these tests.
+        QuickMoveManager.Properties.Settings.Default.DataFileMaintDone = true;
         using (MainForm form = new MainForm())
         {
             form.Show();

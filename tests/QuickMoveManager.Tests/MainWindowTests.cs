@@ -91,13 +91,15 @@ public class MainWindowTests
     {
         using (MainForm form = Open())
         {
+            var queue = Field<System.Collections.Generic.Queue<string>>(form, "NotifyQueue");
             for (int i = 1; i <= 6; i++)
                 AppAction.NotifyPopUp("message " + i, true);
+            // The service link's lost-host notice may already be queued ahead of them.
+            int queued = queue.Count;
+            string expected = string.Concat(queue.Take(4).Select(m => m + Environment.NewLine));
             Handler(form, "NotifyQMTray_DispTimer_Tick");
-            string balloon = Field<NotifyIcon>(form, "NotifyIconMain").BalloonTipText;
-            Assert.Contains("message 4", balloon);
-            Assert.DoesNotContain("message 5", balloon);
-            Assert.Equal(2, Field<System.Collections.Generic.Queue<string>>(form, "NotifyQueue").Count);
+            Assert.Equal(expected, Field<NotifyIcon>(form, "NotifyIconMain").BalloonTipText);
+            Assert.Equal(queued - 4, queue.Count);
             // Closing disposes the tray icon and its balloon (Mono's NotifyIcon is not in the
             // form's components, so disposing the form alone leaves it to the finaliser).
             form.Close();

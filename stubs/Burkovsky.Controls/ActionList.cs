@@ -40,6 +40,10 @@ namespace Burkovsky.Controls
     {
         private readonly Dictionary<object, Action> bindings = new Dictionary<object, Action>();
 
+        // The handler that makes each bound item follow its Action; an item is in here once its
+        // Click has been hooked.
+        private readonly Dictionary<object, EventHandler> followers = new Dictionary<object, EventHandler>();
+
         public List<Action> Actions { get; } = new List<Action>();
 
         public ActionListProviderBasic(IContainer container)
@@ -51,24 +55,21 @@ namespace Burkovsky.Controls
         {
             if (bindings.TryGetValue(component, out Action old))
             {
-                old.StateChanged -= (EventHandler)Followers[component];
+                old.StateChanged -= followers[component];
                 bindings.Remove(component);
             }
             if (action == null)
                 return;
-            bindings[component] = action;
-            if (!Followers.ContainsKey(component))
+            if (!followers.ContainsKey(component))
             {
                 EventHandler click = (s, e) => { if (bindings.TryGetValue(component, out Action a)) a.RunExecute(component); };
                 if (component is ToolStripItem item) item.Click += click;
                 else if (component is Control control) control.Click += click;
             }
-            EventHandler follow = (s, e) => Follow(component, action);
-            Followers[component] = follow;
-            action.StateChanged += follow;
+            bindings[component] = action;
+            followers[component] = (s, e) => Follow(component, action);
+            action.StateChanged += followers[component];
         }
-
-        private readonly Dictionary<object, Delegate> Followers = new Dictionary<object, Delegate>();
 
         private static void Follow(object component, Action action)
         {

@@ -1,3 +1,4 @@
+using static TestAccess;
 using System;
 using System.IO;
 using System.Reflection;
@@ -7,11 +8,6 @@ using Xunit;
 
 public class DialogTests
 {
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-    }
-
     [Fact]
     public void FavouriteFolderIsAddedSelectedAndReturned()
     {

@@ -1,3 +1,4 @@
+using static TestAccess;
 using System;
 using System.IO;
 using System.Linq;
@@ -8,11 +9,6 @@ using Xunit;
 
 public class FileMoveLogTests
 {
-    static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-    }
-
     static FileMoveRow Move(string name, int secondsAgo)
     {
         return new FileMoveRow { MoveDateTime = DateTime.Now.AddSeconds(-secondsAgo), Filename = name, SourcePath = Path.GetTempPath(), TargetPath = Path.GetTempPath(), RuleName = "r", RulePK = DateTime.Now };

@@ -1,3 +1,4 @@
+using static TestAccess;
 using System;
 using System.IO;
 using System.Linq;
@@ -20,9 +21,6 @@ public class MainWindowTests
         Application.DoEvents();
         return form;
     }
-
-    static T Field<T>(MainForm form, string name) =>
-        (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
     static void Handler(MainForm form, string name) =>
         typeof(MainForm).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });

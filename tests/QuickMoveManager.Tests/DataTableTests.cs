@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using FenriVo.Toolbox;
 using QuickMove.Common;
 using Xunit;
@@ -117,6 +118,36 @@ public class DataTableTests
             Assert.Contains("Unable to read data file", Assert.Single(seenNoBackup));
             Assert.Contains(seen, t => t.Contains("XML Schema has changed"));
             Assert.Contains(seen, t => t.Contains(Path.GetFileName(backup)));
+        }
+    }
+
+    [Fact]
+    public void SaveOrLoadThatKeepsFailingIsShownAndTheFileKeepsItsRows()
+    {
+        string folder = QMDataFiles.DataPath(Scope.Network);
+        string file = Path.Combine(folder, "failing" + id + ".xml");
+        using (new DataFolderGuard(TextTransform.GetCommonDataFolder()))
+        {
+            ApplicationLog log = new ApplicationLog(file);
+            log.AddRow(new ApplicationLogRow { LogDateTime = DateTime.Now, Detail = "kept" + id }, true, false);
+            string saved = File.ReadAllText(file);
+
+            // A lone surrogate can't be written as XML, so every try fails the same way.
+            log.DataTable.Rows.Add(new ApplicationLogRow { LogDateTime = DateTime.Now, Detail = "\uD800" });
+            List<string> seenSave = ModalWatcher.Run(() => log.Save());
+            Assert.Contains("Unable to save data file", Assert.Single(seenSave));
+            Assert.Equal(saved, File.ReadAllText(file));
+
+            FileStream locked = new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
+            List<string> seenLoad = ModalWatcher.Run(() => log.Load(), f =>
+            {
+                if (f.Text != "Continue?") return;
+                locked.Dispose();
+                f.DialogResult = DialogResult.Yes;
+            });
+            Assert.Contains("Unable to read", seenLoad[0]);
+            Assert.Contains("Try again?", seenLoad[1]);
+            Assert.Equal("kept" + id, Assert.Single(log.DataTable.Rows).Detail);
         }
     }
 

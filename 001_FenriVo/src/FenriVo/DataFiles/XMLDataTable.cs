@@ -256,14 +256,21 @@ namespace FenriVo.DataFiles
 		internal SavedFileInfo Save(List<T> Rows)
 		{
 			SavedFileInfo savedFileInfo = Saved(Rows);
+			int WaitIteration = 0;
 			// Retries every 50 ms until a save succeeds or is aborted; a Failed state, for example
-			// a locked file, keeps it looping with no limit.
+			// a locked file, is retried for about 5 seconds, then its error is shown and the save
+			// given up, leaving the file as it was.
 			while (savedFileInfo.State != SavedFileInfoState.OK)
 			{
 				System.Threading.Thread.Sleep(50);
 				savedFileInfo = Saved(Rows);
 				if (savedFileInfo.State == SavedFileInfoState.Aborted)
 				{
+					break;
+				}
+				if (savedFileInfo.State == SavedFileInfoState.Failed && ++WaitIteration == 100)
+				{
+					Errors.err.MessageBox("Unable to save data file <" + OutputPathAndFilename + ">", savedFileInfo.ErrorMessage);
 					break;
 				}
 			}
@@ -279,9 +286,10 @@ namespace FenriVo.DataFiles
 				{
 					Directory.CreateDirectory(OutputPath);
 				}
-				// Opening the target with FileMode.Create empties it first, then the serialized
-				// list goes to the .tmp file, whose length is reported as the size.
-				using (FileStream f = new FileStream(OutputPathAndFilename, FileMode.Create))
+				// Opening the target with FileMode.OpenOrCreate makes sure it exists without emptying
+				// it, then the serialized list goes to the .tmp file, whose length is reported as
+				// the size; a failed write leaves the target as it was.
+				using (FileStream f = new FileStream(OutputPathAndFilename, FileMode.OpenOrCreate))
 				{
 					using (FileStream fs = new FileStream(TempOutputPathAndFilename, FileMode.Create))
 					{
@@ -306,9 +314,10 @@ namespace FenriVo.DataFiles
 				savedFileInfo.State = SavedFileInfoState.Aborted;
 				return savedFileInfo;
 			}
-			catch
+			catch (Exception ex)
 			{
 				savedFileInfo.State = SavedFileInfoState.Failed;
+				savedFileInfo.ErrorMessage = ex.Message;
 				return savedFileInfo;
 			}
 		}
@@ -317,18 +326,18 @@ namespace FenriVo.DataFiles
 		{
 			List<T> Rows;
 			int WaitIteration = 0;
-			// Keeps retrying every 50 ms while LoadTry returns null; WaitIteration counts tries
-			// but puts no limit on them.
+			// Keeps retrying every 50 ms while LoadTry returns null; WaitIteration counts tries so
+			// that an unexpected error is shown every 100 tries.
 			do
 			{
-				Rows = LoadTry(AutoMakeBackupIfCorrupted);
+				Rows = LoadTry(AutoMakeBackupIfCorrupted, WaitIteration);
 				System.Threading.Thread.Sleep(50);
 				WaitIteration++;
 			} while (Rows == null);
 			return Rows;
 		}
 
-		private List<T> LoadTry(bool AutoMakeBackupIfCorrupted)
+		private List<T> LoadTry(bool AutoMakeBackupIfCorrupted, int WaitIteration)
 		{
 			try
 			{
@@ -410,9 +419,19 @@ namespace FenriVo.DataFiles
 				}
 
 			}
-			catch
+			catch (Exception ex)
 			{
-				// Any other failure, such as a file in use, returns null so Load retries.
+				// Any other failure, such as a file in use, returns null so Load retries. Every
+				// 100th try (about 5 seconds) the error is shown and, as for an access error, the
+				// user tries again or the application closes.
+				if (WaitIteration % 100 == 99)
+				{
+					Errors.err.MessageBoxWarning("Unable to read [" + OutputPathAndFilename + "]. Error is: " + ex.Message);
+					if (Errors.err.MessageBoxContinueYesNo("Try again?") == DialogResult.No)
+					{
+						Environment.Exit(0);
+					}
+				}
 				return null;
 			}
 		}
@@ -420,11 +439,13 @@ namespace FenriVo.DataFiles
 }
 
 /// <summary>
-/// Outcome of one save attempt; SizeBytes is the serialized length in bytes.
+/// Outcome of one save attempt; SizeBytes is the serialized length in bytes, ErrorMessage why
+/// a failed attempt failed.
 /// </summary>
 internal class SavedFileInfo
 {
 	public long SizeBytes = 0L;
+	public string ErrorMessage;
 	public FenriVo.DataFiles.SavedFileInfoState State = FenriVo.DataFiles.SavedFileInfoState.Unknown;
 }
 #endregion

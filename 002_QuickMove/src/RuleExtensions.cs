@@ -22,8 +22,7 @@ internal static class RuleExtensions
     {
         switch (pOverwriteExistingFileRule)
         {
-            // This text starts with a '|' that the other descriptions lack.
-            case OverwriteExistingFileRule.Warn: return "|When an existing file is found at the target location, you will be warned and offered whether to Skip, Overwrite, or Rename";
+            case OverwriteExistingFileRule.Warn: return "When an existing file is found at the target location, you will be warned and offered whether to Skip, Overwrite, or Rename";
             case OverwriteExistingFileRule.Overwrite: return "When an existing file is found at the target location, it will be overwritten";
             case OverwriteExistingFileRule.RenameThenOverwrite: return "When an existing file is found at the target location, the original file is renamed (extra letter(s) added to end of its name), and then the new file is saved at the target location";
             // Values with no description give an empty string rather than throwing.

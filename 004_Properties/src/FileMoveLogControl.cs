@@ -96,7 +96,7 @@ internal partial class FileMoveLogControl
 
         foreach (DataGridViewRow row in historyGrid.SelectedRows.Cast<DataGridViewRow>().ToList())
         {
-            moveLog.Delete(row.Cells[dateColumn.Name].Value.ToString(), true, true);
+            moveLog.Delete(((DateTime)row.Cells[dateColumn.Name].Value).ToString("o"), true, true);
             historyGrid.Rows.Remove(row);
         }
         this.SetRowActionsEnabled(historyGrid.Rows.Count > 0);

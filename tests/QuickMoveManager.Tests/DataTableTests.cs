@@ -59,12 +59,13 @@ public class DataTableTests
         {
             FavFolder folders = new FavFolder();
             folders.AddRow(new FavFolderRow { PK = pk, FavName = "docs", FavFolderPath = "/tmp/Docs" + id }, true, true);
-            folders.AddRow(new FavFolderRow { PK = pk.AddSeconds(1), FavName = "other", FavFolderPath = "/tmp/other" }, true, true);
+            // Made a tick later, in the same second, the other folder still has a key of its own.
+            folders.AddRow(new FavFolderRow { PK = pk.AddTicks(1), FavName = "other", FavFolderPath = "/tmp/other" }, true, true);
 
             Assert.Equal("/tmp/docs" + id, new FavFolder().FindByPK(pk, true).FavFolderPath);
             folders.DeleteByPK(pk, true, true);
             Assert.Null(new FavFolder().FindByPK(pk, true));
-            Assert.NotNull(new FavFolder().FindByPK(pk.AddSeconds(1), true));
+            Assert.NotNull(new FavFolder().FindByPK(pk.AddTicks(1), true));
         }
     }
 

@@ -1,6 +1,7 @@
 using static TestAccess;
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using QuickMove.Common;
@@ -11,18 +12,29 @@ public class DialogTests
     [Fact]
     public void FavouriteFolderIsAddedSelectedAndReturned()
     {
-        string folder = Path.Combine(Path.GetTempPath(), "fav" + Guid.NewGuid().ToString("N"));
+        string folder = Path.Combine(Path.GetTempPath(), "fav" + Guid.NewGuid().ToString("N")), other = folder + "-other";
         try
         {
             using (FormFavFolders form = new FormFavFolders(Direction.Incoming))
             {
                 form.Show();
-                ModalWatcher.Run(() => Field<ToolStripButton>(form, "toolStripButton1").PerformClick(), f =>
-                {
-                    f.Controls.Find("tbFavName", true)[0].Text = "Test";
-                    f.Controls.Find("tbFavFolder", true)[0].Text = folder;
-                    ((FormBaseDialog)f).btOK.PerformClick();
-                });
+                foreach (string added in new[] { other, folder })
+                    ModalWatcher.Run(() => Field<ToolStripButton>(form, "toolStripButton1").PerformClick(), f =>
+                    {
+                        f.Controls.Find("tbFavName", true)[0].Text = added == folder ? "Test" : "Other";
+                        f.Controls.Find("tbFavFolder", true)[0].Text = added;
+                        ((FormBaseDialog)f).btOK.PerformClick();
+                    });
+                // A right-click on the other, unselected row selects it, so the menu's Delete
+                // removes that one and the newly added favourite is left to be chosen.
+                DataGridView grid = Field<DataGridView>(form, "grid");
+                grid.ClearSelection();
+                grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == folder).Selected = true;
+                int otherRow = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == other).Index;
+                System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(0, otherRow, false);
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Right, 1, cell.X + 5, cell.Y + 5, 0) });
+                Field<ToolStripMenuItem>(form, "toolStripMenuItem1").PerformClick();
+                grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == folder).Selected = true;
                 form.btOK.PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal(folder, form.PathToMoveTo);
@@ -30,12 +42,13 @@ public class DialogTests
             FavFolder saved = new FavFolder();
             saved.Load();
             Assert.Contains(saved.DataTable.Rows, r => r.FavFolderPath == folder && r.FavName == "Test");
+            Assert.DoesNotContain(saved.DataTable.Rows, r => r.FavFolderPath == other);
         }
         finally
         {
             FavFolder saved = new FavFolder();
             saved.Load();
-            saved.DataTable.Rows.RemoveAll(r => r.FavFolderPath == folder);
+            saved.DataTable.Rows.RemoveAll(r => r.FavFolderPath.StartsWith(folder));
             saved.Save();
         }
     }

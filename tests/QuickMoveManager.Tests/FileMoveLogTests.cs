@@ -9,9 +9,9 @@ using Xunit;
 
 public class FileMoveLogTests
 {
-    static FileMoveRow Move(string name, int secondsAgo)
+    static FileMoveRow Move(string name, DateTime movedAt)
     {
-        return new FileMoveRow { MoveDateTime = DateTime.Now.AddSeconds(-secondsAgo), Filename = name, SourcePath = Path.GetTempPath(), TargetPath = Path.GetTempPath(), RuleName = "r", RulePK = DateTime.Now };
+        return new FileMoveRow { MoveDateTime = movedAt, Filename = name, SourcePath = Path.GetTempPath(), TargetPath = Path.GetTempPath(), RuleName = "r", RulePK = DateTime.Now };
     }
 
     static string[] LoggedNames()
@@ -22,14 +22,16 @@ public class FileMoveLogTests
     }
 
     /// <summary>
-    /// Runs the test on the home page's log of a shown main window, with two moves written to the
-    /// move log and announced; whatever of the log file the test made is removed afterwards.
+    /// Runs the test on the home page's log of a shown main window, with two moves of one second
+    /// written to the move log and announced; whatever of the log file the test made is removed
+    /// afterwards.
     /// </summary>
     static void OnHomeLog(Action<FileMoveLogControl, DataGridView, FileMoveRow, FileMoveRow> test)
     {
         string logFile = QMDataFiles.GetDataFilePath(Scope.Local);
         bool hadFile = File.Exists(logFile), hadFolder = Directory.Exists(Path.GetDirectoryName(logFile));
-        FileMoveRow older = Move("older-" + Guid.NewGuid() + ".txt", 5), newer = Move("newer-" + Guid.NewGuid() + ".txt", 0);
+        DateTime now = DateTime.Now;
+        FileMoveRow older = Move("older-" + Guid.NewGuid() + ".txt", now.AddTicks(-1)), newer = Move("newer-" + Guid.NewGuid() + ".txt", now);
         // The data-file maintenance dialog is not part of these tests.
         QuickMoveManager.Properties.Settings.Default.DataFileMaintDone = true;
         using (MainForm form = new MainForm())
@@ -50,8 +52,8 @@ public class FileMoveLogTests
             }
             finally
             {
-                log.Delete(older.MoveDateTime.ToString(), true, true);
-                log.Delete(newer.MoveDateTime.ToString(), true, true);
+                log.Delete(older.MoveDateTime.ToString("o"), true, true);
+                log.Delete(newer.MoveDateTime.ToString("o"), true, true);
                 if (!hadFile) File.Delete(logFile);
                 if (!hadFolder) Directory.Delete(Path.GetDirectoryName(logFile), true);
                 form.Hide();

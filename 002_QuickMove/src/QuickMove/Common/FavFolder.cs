@@ -19,12 +19,11 @@ namespace QuickMove.Common {
         }
 
         /// <summary>
-        /// Rows are keyed by the timestamp formatted as text in the current culture, so the same
-        /// culture must be used on write and lookup.
+        /// Rows are keyed by the timestamp in round-trip form ("o"), to the tick.
         /// </summary>
         public void DeleteByPK(DateTime PKFieldValue, bool ImmediateSave, bool LoadFirst)
         {
-            DataTable.Delete(PKFieldValue.ToString(), ImmediateSave, LoadFirst);
+            DataTable.Delete(PKFieldValue.ToString("o"), ImmediateSave, LoadFirst);
         }
 
         public void Delete(FavFolderRow Row, bool ImmediateSave, bool LoadFirst)
@@ -46,12 +45,12 @@ namespace QuickMove.Common {
 
         public FavFolderRow FindByPK(DateTime PKFieldValue, bool LoadFirst)
         {
-            return DataTable.Find(PKFieldValue.ToString(), LoadFirst);
+            return DataTable.Find(PKFieldValue.ToString("o"), LoadFirst);
         }
 
         public int FindIndexByPK(DateTime PKFieldValue, bool LoadFirst)
         {
-            return DataTable.FindIndex(PKFieldValue.ToString(), LoadFirst);
+            return DataTable.FindIndex(PKFieldValue.ToString("o"), LoadFirst);
         }
 
         public void Load()

@@ -16,9 +16,9 @@ namespace QuickMove.Common
         /// </summary>
         public bool PKMatch(string Value)
         {
-            // Keys compare as culture-formatted text to the second, so two folders created within
-            // one second collide.
-            return this.PK.ToString() == Value;
+            // Keys compare in round-trip form ("o"), to the tick, so two folders created within
+            // one second keep keys of their own.
+            return this.PK.ToString("o") == Value;
         }
 
 

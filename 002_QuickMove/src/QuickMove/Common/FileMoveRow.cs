@@ -18,9 +18,9 @@ namespace QuickMove.Common
         /// </summary>
         public bool PKMatch(string Value)
         {
-            // Matching is by the move time formatted in the current culture; moves within the same
-            // second share a key.
-            return this.MoveDateTime.ToString() == Value;
+            // Matching is by the move time in round-trip form ("o"), to the tick, so moves within
+            // the same second keep keys of their own.
+            return this.MoveDateTime.ToString("o") == Value;
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace QuickMove.Common
         public void Delete(System.DateTime PKFieldValue, bool ImmediateSave, bool LoadFirst)
         {
             BackupFile();
-            DataTable.Delete(PKFieldValue.ToString(), ImmediateSave, LoadFirst);
+            DataTable.Delete(PKFieldValue.ToString("o"), ImmediateSave, LoadFirst);
             BackupFile();
         }
 
@@ -46,12 +46,12 @@ namespace QuickMove.Common
 
         public FileRuleRow Find(System.DateTime PKFieldValue, bool LoadFirst)
         {
-            return DataTable.Find(PKFieldValue.ToString(), LoadFirst);
+            return DataTable.Find(PKFieldValue.ToString("o"), LoadFirst);
         }
 
         public int FindIndex(System.DateTime PKFieldValue, bool LoadFirst)
         {
-            return DataTable.FindIndex(PKFieldValue.ToString(), LoadFirst);
+            return DataTable.FindIndex(PKFieldValue.ToString("o"), LoadFirst);
         }
 
         /// <summary>

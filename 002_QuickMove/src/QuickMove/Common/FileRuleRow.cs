@@ -40,9 +40,9 @@ namespace QuickMove.Common
         /// </summary>
         public bool PKMatch(string Value)
         {
-            // The key is the creation time as culture-formatted text, so rules made within one
-            // second share a key.
-            return this.PK.ToString() == Value;
+            // The key is the creation time in round-trip form ("o"), to the tick, so rules made
+            // within one second keep keys of their own.
+            return this.PK.ToString("o") == Value;
         }
 
         #region PUBLIC PROPERTIES

@@ -624,6 +624,7 @@ namespace QuickMove.Common
             grid.Size = new Size(535, 174);
             grid.TabIndex = 6;
             grid.CellDoubleClick += new DataGridViewCellEventHandler(grid_DoubleClick);
+            grid.MouseDown += new MouseEventHandler(I_R_MouseDown);
             // 
             // gridColName
             // 

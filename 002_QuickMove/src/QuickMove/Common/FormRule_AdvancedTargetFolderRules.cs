@@ -513,8 +513,8 @@ namespace QuickMove.Common
             this.errorProvider.SetError(this.cbMoveToSub_BuildPath, string.Empty);
 
             this.tbFindSubFolder_PathToBuild.Enabled = this.cbMoveToSub_BuildPath.Checked;
-            // The group number cannot be edited while the path builder is on.
-            this.SpinRegExGroup.Enabled = !this.cbMoveToSub_BuildPath.Checked;          // is disabled when path builder is ON
+            // The group number can be edited only in regex mode, and not while the path builder is on.
+            this.SpinRegExGroup.Enabled = this.rbFindSubFolder_RegEx.Checked && !this.cbMoveToSub_BuildPath.Checked;
         }
 
         // COMBOBOX

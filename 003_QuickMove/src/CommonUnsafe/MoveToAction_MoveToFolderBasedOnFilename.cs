@@ -67,15 +67,14 @@ namespace QuickMove.CommonUnsafe
                                 PathMask = match.Groups[this.RegExGroupNumberToUse].ToString();
                             else
                             {
-                                // This writes the substituted result back into RegExPath. After
-                                // the first run the placeholders are gone, so later calls reuse
-                                // the first file's values.
+                                // The substitution works on a copy, so RegExPath keeps its
+                                // placeholders for the next file.
+                                PathMask = this.RegExPath;
                                 foreach (string groupName in regex.GetGroupNames())
                                 {
                                     string value = match.Groups[groupName].Value.ToString();
-                                    this.RegExPath = this.RegExPath.Replace("<" + groupName + ">", value);
+                                    PathMask = PathMask.Replace("<" + groupName + ">", value);
                                 }
-                                PathMask = this.RegExPath;
 
                             }
 

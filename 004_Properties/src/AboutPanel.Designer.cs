@@ -42,9 +42,8 @@ internal partial class AboutPanel
         if (disposing && (components != null))
         {
             components.Dispose();
+            toolTip1.Dispose();
         }
-        components.Dispose();
-        toolTip1.Dispose();
         base.Dispose(disposing);
     }
 

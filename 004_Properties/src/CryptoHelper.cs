@@ -70,7 +70,9 @@ internal sealed class CryptoHelper
     internal string GenerateKey()
     {
         TripleDES myProvider = TripleDES.Create();
-        return Encoding.ASCII.GetString(myProvider.Key);
+        // 18 bytes of the generated key in Base64 are 24 plain characters, a full-length text key
+        // for this helper, with no byte lost on the way to text.
+        return Convert.ToBase64String(myProvider.Key, 0, 18);
     }
 
 }

@@ -428,8 +428,9 @@ internal partial class MainForm : Form
         }
         else
         {
-            // When busy, the close is cancelled and the form stays open.
-            if (IsNotBusy())
+            // When busy, the close is cancelled and the form stays open, unless it is one of the
+            // closes above that always go through.
+            if (IsNotBusy() || e.CloseReason == CloseReason.WindowsShutDown || e.CloseReason == CloseReason.ApplicationExitCall || e.CloseReason == CloseReason.TaskManagerClosing)
             {
                 e.Cancel = false;
                 // The tray icon is disposed so it disappears from the notification area as soon as
@@ -466,7 +467,7 @@ internal partial class MainForm : Form
 
     private void NotifyIconMain_BalloonTipClicked(object sender, EventArgs e)
     {
-        ResetBusyTimeoutTimer();
+        ResetBusyTimeout();
         HomePage(Pages.Home);
 
     }
@@ -480,7 +481,7 @@ internal partial class MainForm : Form
 
     private void trayContextShow_Click(object sender, EventArgs e)
     {
-        ResetBusyTimeoutTimer();
+        ResetBusyTimeout();
     }
 
     private void NotifyQMTray_DispTimer_Tick(object sender, EventArgs e)

@@ -50,6 +50,17 @@ public class MainWindowTests
     }
 
     [Fact]
+    public void AboutPanelLeftToTheFinaliserDisposesNoneOfItsParts()
+    {
+        AboutPanel panel = null;
+        ModalWatcher.Run(() => panel = new AboutPanel());
+        // The finaliser calls Dispose(false), which must leave the panel's components alone.
+        typeof(AboutPanel).GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool) }, null).Invoke(panel, new object[] { false });
+        Assert.NotEmpty(Field<System.ComponentModel.IContainer>(panel, "components").Components);
+        panel.Dispose();
+    }
+
+    [Fact]
     public void CloseMinimisesWhenTheOptionsSaySoAndExitStillCloses()
     {
         bool minimiseOnClose = Settings.Default.MinimiseOnClose;

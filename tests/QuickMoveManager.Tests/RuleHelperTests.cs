@@ -59,7 +59,7 @@ public class RuleHelperTests
     }
 
     [Fact]
-    public void EncryptedTextDecryptsBackAndEmptyStaysEmpty()
+    public void EncryptedTextDecryptsBackUnderAGivenOrAGeneratedKeyAndEmptyStaysEmpty()
     {
         CryptoHelper crypto = new CryptoHelper("0123456789abcdefghijklmn");
         string encrypted = crypto.Encrypt("user name");
@@ -68,5 +68,11 @@ public class RuleHelperTests
         Assert.Equal("user name", crypto.Decrypt(encrypted));
         Assert.Equal("", crypto.Decrypt(""));
         Assert.Null(crypto.Decrypt(null));
+
+        // The generated key keeps every byte it is made of, and works as a key.
+        string key = crypto.GenerateKey();
+        Assert.Equal(18, Convert.FromBase64String(key).Length);
+        CryptoHelper generated = new CryptoHelper(key);
+        Assert.Equal("user name", generated.Decrypt(generated.Encrypt("user name")));
     }
 }

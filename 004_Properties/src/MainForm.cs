@@ -416,21 +416,22 @@ internal partial class MainForm : Form
         // Closing only minimises when minimise-on-close is on and not suppressed. Shutdown,
         // Application.Exit and Task Manager closes always go through, because cancelling them
         // would block the exit.
+        bool AlwaysCloses =
+            (e.CloseReason == CloseReason.WindowsShutDown) ||
+            (e.CloseReason == CloseReason.ApplicationExitCall) ||
+            (e.CloseReason == CloseReason.TaskManagerClosing);
         if
             ((bMinimiseOnClose) &&
              (!bDisableOnCloseMin) &&
-             (e.CloseReason != CloseReason.WindowsShutDown) &&
-             (e.CloseReason != CloseReason.ApplicationExitCall) &&
-             (e.CloseReason != CloseReason.TaskManagerClosing))
+             (!AlwaysCloses))
         {
             WindowState = FormWindowState.Minimized;
             e.Cancel = true;
         }
         else
         {
-            // When busy, the close is cancelled and the form stays open, unless it is one of the
-            // closes above that always go through.
-            if (IsNotBusy() || e.CloseReason == CloseReason.WindowsShutDown || e.CloseReason == CloseReason.ApplicationExitCall || e.CloseReason == CloseReason.TaskManagerClosing)
+            // When busy, the close is cancelled and the form stays open, unless it always closes.
+            if (IsNotBusy() || AlwaysCloses)
             {
                 e.Cancel = false;
                 // The tray icon is disposed so it disappears from the notification area as soon as

@@ -28,13 +28,13 @@ public class DialogTests
                 // A right-click on the other, unselected row selects it, so the menu's Delete
                 // removes that one and the newly added favourite is left to be chosen.
                 DataGridView grid = Field<DataGridView>(form, "grid");
+                DataGridViewRow Row(string path) => grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == path);
                 grid.ClearSelection();
-                grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == folder).Selected = true;
-                int otherRow = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == other).Index;
-                System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(0, otherRow, false);
+                Row(folder).Selected = true;
+                System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(0, Row(other).Index, false);
                 typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Right, 1, cell.X + 5, cell.Y + 5, 0) });
                 Field<ToolStripMenuItem>(form, "toolStripMenuItem1").PerformClick();
-                grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == folder).Selected = true;
+                Row(folder).Selected = true;
                 form.btOK.PerformClick();
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal(folder, form.PathToMoveTo);

@@ -22,14 +22,14 @@ internal partial class AboutPanel : QuickMove.Common.UCBase
         FenriVo.Updater.UpdaterManager manager = new FenriVo.Updater.UpdaterManager();
         // The installed version is read from the version XML file in this folder under the
         // executable's directory; the file name is appended to this path below.
-        string installDirectory = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(Application.ExecutablePath) + ResourceStrings.a(35442);
+        string installDirectory = Alphaleonis.Win32.Filesystem.Path.GetDirectoryName(Application.ExecutablePath) + ResourceStrings.Get(35442);
 
         // If the version file is absent, the user is told and a fallback text is returned instead
         // of failing.
         if (!Alphaleonis.Win32.Filesystem.File.Exists(installDirectory + manager.VersionXMLFilename))
         {
-            MessageBox.Show(ResourceStrings.a(35450));
-            return ResourceStrings.a(35440);
+            MessageBox.Show(ResourceStrings.Get(35450));
+            return ResourceStrings.Get(35440);
         }
 
         FenriVo.Updater.ProductVersionInfo versionInfo = manager.GetProductVersionDetailFromLocalInstalledAppXML(installDirectory);
@@ -38,7 +38,7 @@ internal partial class AboutPanel : QuickMove.Common.UCBase
         if (versionInfo is null)
         {
             MessageBox.Show(manager.ErrorMessage1);
-            return ResourceStrings.a(35440);
+            return ResourceStrings.Get(35440);
         }
         return versionInfo.VersionAsString(versionInfo.ProductVersion);
     }
@@ -136,7 +136,7 @@ internal partial class AboutPanel : QuickMove.Common.UCBase
     // image opens; the import item starts the same tool as the export item.
     private void lk_Fenrivo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        Process.Start(ResourceStrings.a(35367));
+        Process.Start(ResourceStrings.Get(35367));
     }
 
     private void lk_QuickMoveWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -146,12 +146,12 @@ internal partial class AboutPanel : QuickMove.Common.UCBase
 
     private void menuStrip1mnu_Import_from_IMPORT_file_Click(object sender, EventArgs e)
     {
-        Process.Start(ResourceStrings.a(35615));
+        Process.Start(ResourceStrings.Get(35615));
     }
 
     private void pb_logo_Click(object sender, EventArgs e)
     {
-        Process.Start(ResourceStrings.a(35367));
+        Process.Start(ResourceStrings.Get(35367));
     }
 
     private void lk_OpenSourceCommunity_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -161,31 +161,31 @@ internal partial class AboutPanel : QuickMove.Common.UCBase
 
     private void MenuHelp_Click(object sender, EventArgs e)
     {
-        Process.Start(ResourceStrings.a(35388));
+        Process.Start(ResourceStrings.Get(35388));
     }
 
     private void menuStrip1mnuReloadFromDataset_Click(object sender, EventArgs e)
     {
-        Process.Start(ResourceStrings.a(35570));
+        Process.Start(ResourceStrings.Get(35570));
     }
 
     private void menuEditLanguage_Click(object sender, EventArgs e)
     {
-        Process.Start(ResourceStrings.a(35515));
+        Process.Start(ResourceStrings.Get(35515));
     }
 
     private void menuStrip1mnu_Backup_Click(object sender, EventArgs e)
     {
-        Process.Start(ResourceStrings.a(35668));
+        Process.Start(ResourceStrings.Get(35668));
     }
 
     private void menuStrip1mnu_Debug_Click(object sender, EventArgs e)
     {
-        Process.Start(ResourceStrings.a(35700));
+        Process.Start(ResourceStrings.Get(35700));
     }
 
     private void menuStrip1mnu_Export_to_IMPORT_file_Click(object sender, EventArgs e)
     {
-        Process.Start(ResourceStrings.a(35615));
+        Process.Start(ResourceStrings.Get(35615));
     }
 }

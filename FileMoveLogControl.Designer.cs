@@ -102,18 +102,18 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
                 CSharpArgumentInfo.Create(CSharpArgumentInfoFlags.UseCompileTimeType | CSharpArgumentInfoFlags.Constant, null)
             };
             DynamicCallSites.CallWithFlag = CallSite<System.Action<CallSite, object, bool>>.Create(
-                Binder.InvokeMember(CSharpBinderFlags.ResultDiscarded, ResourceStrings.a(37669), null, typeof(FileMoveLogControl), flagArguments));
+                Binder.InvokeMember(CSharpBinderFlags.ResultDiscarded, ResourceStrings.Get(37669), null, typeof(FileMoveLogControl), flagArguments));
         }
         DynamicCallSites.CallWithFlag.Target(DynamicCallSites.CallWithFlag, FileLog, false);
 
         if (DynamicCallSites.GetOuter == null) {
             DynamicCallSites.GetOuter = CallSite<Func<CallSite, object, object>>.Create(
-                Binder.GetMember(CSharpBinderFlags.None, ResourceStrings.a(37683), typeof(FileMoveLogControl),
+                Binder.GetMember(CSharpBinderFlags.None, ResourceStrings.Get(37683), typeof(FileMoveLogControl),
                     new CSharpArgumentInfo[] { CSharpArgumentInfo.Create(CSharpArgumentInfoFlags.None, null) }));
         }
         if (DynamicCallSites.GetInner == null) {
             DynamicCallSites.GetInner = CallSite<Func<CallSite, object, object>>.Create(
-                Binder.GetMember(CSharpBinderFlags.None, ResourceStrings.a(37672), typeof(FileMoveLogControl),
+                Binder.GetMember(CSharpBinderFlags.None, ResourceStrings.Get(37672), typeof(FileMoveLogControl),
                     new CSharpArgumentInfo[] { CSharpArgumentInfo.Create(CSharpArgumentInfoFlags.None, null) }));
         }
         if (DynamicCallSites.AsEnumerable == null) {
@@ -132,7 +132,7 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
                     CSharpArgumentInfo.Create(CSharpArgumentInfoFlags.None, null)
                 };
                 DynamicCallSites.AddRow = CallSite<System.Action<CallSite, FileMoveLogControl, object>>.Create(
-                    Binder.InvokeMember(CSharpBinderFlags.InvokeSimpleName | CSharpBinderFlags.ResultDiscarded, ResourceStrings.a(37689), null, typeof(FileMoveLogControl), rowArguments));
+                    Binder.InvokeMember(CSharpBinderFlags.InvokeSimpleName | CSharpBinderFlags.ResultDiscarded, ResourceStrings.Get(37689), null, typeof(FileMoveLogControl), rowArguments));
             }
             DynamicCallSites.AddRow.Target(DynamicCallSites.AddRow, this, row);
         }
@@ -225,51 +225,51 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         this.showInFolderMenuItem,
         this.contextSeparator,
         this.copyMenuItem});
-        this.gridContextMenu.Name = ResourceStrings.a(37829);
+        this.gridContextMenu.Name = ResourceStrings.Get(37829);
         this.gridContextMenu.Size = new System.Drawing.Size(189, 120);
         this.actionList.SetAction(this.openFileMenuItem, this.openFileAction);
         this.openFileMenuItem.Enabled = false;
-        this.openFileMenuItem.Name = ResourceStrings.a(37837);
+        this.openFileMenuItem.Name = ResourceStrings.Get(37837);
         this.openFileMenuItem.Size = new System.Drawing.Size(188, 22);
-        this.openFileMenuItem.Text = ResourceStrings.a(37845);
+        this.openFileMenuItem.Text = ResourceStrings.Get(37845);
         this.actionList.SetAction(this.openFolderMenuItem, this.openFolderAction);
         this.openFolderMenuItem.Enabled = false;
-        this.openFolderMenuItem.Name = ResourceStrings.a(37848);
+        this.openFolderMenuItem.Name = ResourceStrings.Get(37848);
         this.openFolderMenuItem.Size = new System.Drawing.Size(188, 22);
-        this.openFolderMenuItem.Text = ResourceStrings.a(37870);
+        this.openFolderMenuItem.Text = ResourceStrings.Get(37870);
         this.actionList.SetAction(this.removeEntryMenuItem, this.removeEntryAction);
         this.removeEntryMenuItem.Enabled = false;
-        this.removeEntryMenuItem.Name = ResourceStrings.a(37761);
+        this.removeEntryMenuItem.Name = ResourceStrings.Get(37761);
         this.removeEntryMenuItem.Size = new System.Drawing.Size(188, 22);
-        this.removeEntryMenuItem.Text = ResourceStrings.a(37773);
+        this.removeEntryMenuItem.Text = ResourceStrings.Get(37773);
         this.actionList.SetAction(this.showInFolderMenuItem, this.showInFolderAction);
         this.showInFolderMenuItem.Enabled = false;
-        this.showInFolderMenuItem.Name = ResourceStrings.a(37787);
+        this.showInFolderMenuItem.Name = ResourceStrings.Get(37787);
         this.showInFolderMenuItem.Size = new System.Drawing.Size(188, 22);
-        this.showInFolderMenuItem.Text = ResourceStrings.a(37807);
+        this.showInFolderMenuItem.Text = ResourceStrings.Get(37807);
         this.actionList.SetAction(this.contextSeparator, (Burkovsky.Controls.Action)(null));
-        this.contextSeparator.Name = ResourceStrings.a(37820);
+        this.contextSeparator.Name = ResourceStrings.Get(37820);
         this.contextSeparator.Size = new System.Drawing.Size(185, 6);
         this.actionList.SetAction(this.copyMenuItem, (Burkovsky.Controls.Action)(null));
         this.copyMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
         this.copyWithoutHeaderMenuItem,
         this.copyWithHeaderMenuItem,
         this.copyCellsMenuItem});
-        this.copyMenuItem.Name = ResourceStrings.a(37968);
+        this.copyMenuItem.Name = ResourceStrings.Get(37968);
         this.copyMenuItem.Size = new System.Drawing.Size(188, 22);
-        this.copyMenuItem.Text = ResourceStrings.a(37989);
+        this.copyMenuItem.Text = ResourceStrings.Get(37989);
         this.actionList.SetAction(this.copyWithoutHeaderMenuItem, this.copyWithoutHeaderMenuAction);
-        this.copyWithoutHeaderMenuItem.Name = ResourceStrings.a(37992);
+        this.copyWithoutHeaderMenuItem.Name = ResourceStrings.Get(37992);
         this.copyWithoutHeaderMenuItem.Size = new System.Drawing.Size(202, 22);
-        this.copyWithoutHeaderMenuItem.Text = ResourceStrings.a(38013);
+        this.copyWithoutHeaderMenuItem.Text = ResourceStrings.Get(38013);
         this.actionList.SetAction(this.copyWithHeaderMenuItem, this.copyWithHeaderMenuAction);
-        this.copyWithHeaderMenuItem.Name = ResourceStrings.a(37898);
+        this.copyWithHeaderMenuItem.Name = ResourceStrings.Get(37898);
         this.copyWithHeaderMenuItem.Size = new System.Drawing.Size(202, 22);
-        this.copyWithHeaderMenuItem.Text = ResourceStrings.a(37919);
+        this.copyWithHeaderMenuItem.Text = ResourceStrings.Get(37919);
         this.actionList.SetAction(this.copyCellsMenuItem, this.copyCellsMenuAction);
-        this.copyCellsMenuItem.Name = ResourceStrings.a(37936);
+        this.copyCellsMenuItem.Name = ResourceStrings.Get(37936);
         this.copyCellsMenuItem.Size = new System.Drawing.Size(202, 22);
-        this.copyCellsMenuItem.Text = ResourceStrings.a(38085);
+        this.copyCellsMenuItem.Text = ResourceStrings.Get(38085);
         // 
         // actionList
         // 
@@ -291,40 +291,40 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         // openFileAction
         // 
         this.openFileAction.Enabled = false;
-        this.openFileAction.Text = ResourceStrings.a(37845);
+        this.openFileAction.Text = ResourceStrings.Get(37845);
         this.openFileAction.Execute += new System.EventHandler(this.OpenFileAction_Execute);
         // 
         // openFolderAction
         // 
         this.openFolderAction.Enabled = false;
-        this.openFolderAction.Text = ResourceStrings.a(37870);
+        this.openFolderAction.Text = ResourceStrings.Get(37870);
         this.openFolderAction.Execute += new System.EventHandler(this.k);
         // 
         // removeEntryAction
         // 
         this.removeEntryAction.Enabled = false;
-        this.removeEntryAction.Text = ResourceStrings.a(37773);
+        this.removeEntryAction.Text = ResourceStrings.Get(37773);
         this.removeEntryAction.Execute += new System.EventHandler(this.m);
         // 
         // showInFolderAction
         // 
         this.showInFolderAction.Enabled = false;
-        this.showInFolderAction.Text = ResourceStrings.a(37807);
+        this.showInFolderAction.Text = ResourceStrings.Get(37807);
         this.showInFolderAction.Execute += new System.EventHandler(this.ShowInFolderAction_Execute);
         // 
         // copyWithoutHeaderMenuAction
         // 
-        this.copyWithoutHeaderMenuAction.Text = ResourceStrings.a(38013);
+        this.copyWithoutHeaderMenuAction.Text = ResourceStrings.Get(38013);
         this.copyWithoutHeaderMenuAction.Execute += new System.EventHandler(this.CopyRowsWithoutHeader_Execute);
         // 
         // copyWithHeaderMenuAction
         // 
-        this.copyWithHeaderMenuAction.Text = ResourceStrings.a(37919);
+        this.copyWithHeaderMenuAction.Text = ResourceStrings.Get(37919);
         this.copyWithHeaderMenuAction.Execute += new System.EventHandler(this.CopyRowsWithHeader_Execute);
         // 
         // copyCellsMenuAction
         // 
-        this.copyCellsMenuAction.Text = ResourceStrings.a(38085);
+        this.copyCellsMenuAction.Text = ResourceStrings.Get(38085);
         this.copyCellsMenuAction.Execute += new System.EventHandler(this.u);
         // 
         // importEntryAction
@@ -334,97 +334,97 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         // clearHistoryAction
         // 
         this.clearHistoryAction.Enabled = false;
-        this.clearHistoryAction.Text = ResourceStrings.a(38092);
+        this.clearHistoryAction.Text = ResourceStrings.Get(38092);
         this.clearHistoryAction.Execute += new System.EventHandler(this.ClearHistoryAction_Execute);
         // 
         // exportListAction
         // 
-        this.exportListAction.Text = ResourceStrings.a(38102);
+        this.exportListAction.Text = ResourceStrings.Get(38102);
         this.exportListAction.Execute += new System.EventHandler(this.ExportListAction_Execute);
         // 
         // importListAction
         // 
-        this.importListAction.Text = ResourceStrings.a(38117);
+        this.importListAction.Text = ResourceStrings.Get(38117);
         this.importListAction.Execute += new System.EventHandler(this.s);
         // 
         // openContentAction
         // 
         this.openContentAction.Enabled = false;
-        this.openContentAction.Text = ResourceStrings.a(38133);
+        this.openContentAction.Text = ResourceStrings.Get(38133);
         this.openContentAction.Execute += new System.EventHandler(this.u);
         // 
         // copyWithHeaderAction
         // 
-        this.copyWithHeaderAction.Text = ResourceStrings.a(38142);
+        this.copyWithHeaderAction.Text = ResourceStrings.Get(38142);
         this.copyWithHeaderAction.Execute += new System.EventHandler(this.v);
         // 
         // copyWithoutHeaderAction
         // 
-        this.copyWithoutHeaderAction.Text = ResourceStrings.a(38142);
+        this.copyWithoutHeaderAction.Text = ResourceStrings.Get(38142);
         this.copyWithoutHeaderAction.Execute += new System.EventHandler(this.w);
         // 
         // importEntryMenuItem
         // 
         this.actionList.SetAction(this.importEntryMenuItem, this.importEntryAction);
-        this.importEntryMenuItem.Name = ResourceStrings.a(38017);
+        this.importEntryMenuItem.Name = ResourceStrings.Get(38017);
         this.importEntryMenuItem.Size = new System.Drawing.Size(152, 22);
         // 
         // clearHistoryMenuItem
         // 
         this.actionList.SetAction(this.clearHistoryMenuItem, this.clearHistoryAction);
         this.clearHistoryMenuItem.Enabled = false;
-        this.clearHistoryMenuItem.Name = ResourceStrings.a(38038);
+        this.clearHistoryMenuItem.Name = ResourceStrings.Get(38038);
         this.clearHistoryMenuItem.Size = new System.Drawing.Size(152, 22);
-        this.clearHistoryMenuItem.Text = ResourceStrings.a(38092);
+        this.clearHistoryMenuItem.Text = ResourceStrings.Get(38092);
         // 
         // openFileButton
         // 
         this.actionList.SetAction(this.openFileButton, this.openFileAction);
         this.openFileButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
         this.openFileButton.Enabled = false;
-        this.openFileButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.a(38059))));
+        this.openFileButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.Get(38059))));
         this.openFileButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-        this.openFileButton.Name = ResourceStrings.a(38070);
+        this.openFileButton.Name = ResourceStrings.Get(38070);
         this.openFileButton.Size = new System.Drawing.Size(40, 19);
-        this.openFileButton.Text = ResourceStrings.a(37845);
+        this.openFileButton.Text = ResourceStrings.Get(37845);
         // 
         // openFolderButton
         // 
         this.actionList.SetAction(this.openFolderButton, this.openFolderAction);
         this.openFolderButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
         this.openFolderButton.Enabled = false;
-        this.openFolderButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.a(38079))));
+        this.openFolderButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.Get(38079))));
         this.openFolderButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-        this.openFolderButton.Name = ResourceStrings.a(38224);
+        this.openFolderButton.Name = ResourceStrings.Get(38224);
         this.openFolderButton.Size = new System.Drawing.Size(125, 19);
-        this.openFolderButton.Text = ResourceStrings.a(37870);
+        this.openFolderButton.Text = ResourceStrings.Get(37870);
         // 
         // removeEntryButton
         // 
         this.actionList.SetAction(this.removeEntryButton, this.removeEntryAction);
         this.removeEntryButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
         this.removeEntryButton.Enabled = false;
-        this.removeEntryButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.a(38247))));
+        this.removeEntryButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.Get(38247))));
         this.removeEntryButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-        this.removeEntryButton.Name = ResourceStrings.a(38262);
+        this.removeEntryButton.Name = ResourceStrings.Get(38262);
         this.removeEntryButton.Size = new System.Drawing.Size(57, 19);
-        this.removeEntryButton.Text = ResourceStrings.a(37773);
+        this.removeEntryButton.Text = ResourceStrings.Get(37773);
         // 
         // showInFolderButton
         // 
         this.actionList.SetAction(this.showInFolderButton, this.showInFolderAction);
         this.showInFolderButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
         this.showInFolderButton.Enabled = false;
-        this.showInFolderButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.a(38147))));
+        this.showInFolderButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.Get(38147))));
         this.showInFolderButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-        this.showInFolderButton.Name = ResourceStrings.a(38170);
+        this.showInFolderButton.Name = ResourceStrings.Get(38170);
         this.showInFolderButton.Size = new System.Drawing.Size(110, 19);
-        this.showInFolderButton.Text = ResourceStrings.a(37807);
+        this.showInFolderButton.Text = ResourceStrings.Get(37807);
         // 
         // toolbarSeparator
         // 
         this.actionList.SetAction(this.toolbarSeparator, (Burkovsky.Controls.Action)null);
-        this.toolbarSeparator.Name = ResourceStrings.a(38191);
+        this.toolbarSeparator.Name = ResourceStrings.Get(38191);
         this.toolbarSeparator.Size = new System.Drawing.Size(6, 22);
         // 
         // clearHistoryButton
@@ -432,64 +432,64 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         this.actionList.SetAction(this.clearHistoryButton, this.clearHistoryAction);
         this.clearHistoryButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
         this.clearHistoryButton.Enabled = false;
-        this.clearHistoryButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.a(38339))));
+        this.clearHistoryButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.Get(38339))));
         this.clearHistoryButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-        this.clearHistoryButton.Name = ResourceStrings.a(38349);
+        this.clearHistoryButton.Name = ResourceStrings.Get(38349);
         this.clearHistoryButton.Size = new System.Drawing.Size(38, 19);
-        this.clearHistoryButton.Text = ResourceStrings.a(38092);
+        this.clearHistoryButton.Text = ResourceStrings.Get(38092);
         // 
         // exportListButton
         // 
         this.actionList.SetAction(this.exportListButton, this.exportListAction);
         this.exportListButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-        this.exportListButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.a(38357))));
+        this.exportListButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.Get(38357))));
         this.exportListButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-        this.exportListButton.Name = ResourceStrings.a(38377);
+        this.exportListButton.Name = ResourceStrings.Get(38377);
         this.exportListButton.Size = new System.Drawing.Size(106, 19);
-        this.exportListButton.Text = ResourceStrings.a(38102);
+        this.exportListButton.Text = ResourceStrings.Get(38102);
         // 
         // importListButton
         // 
         this.actionList.SetAction(this.importListButton, this.importListAction);
         this.importListButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-        this.importListButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.a(38395))));
+        this.importListButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.Get(38395))));
         this.importListButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-        this.importListButton.Name = ResourceStrings.a(38285);
+        this.importListButton.Name = ResourceStrings.Get(38285);
         this.importListButton.Size = new System.Drawing.Size(100, 19);
-        this.importListButton.Text = ResourceStrings.a(38117);
+        this.importListButton.Text = ResourceStrings.Get(38117);
         // 
         // openContentButton
         // 
         this.actionList.SetAction(this.openContentButton, this.openContentAction);
         this.openContentButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
         this.openContentButton.Enabled = false;
-        this.openContentButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.a(38301))));
+        this.openContentButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.Get(38301))));
         this.openContentButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-        this.openContentButton.Name = ResourceStrings.a(38318);
+        this.openContentButton.Name = ResourceStrings.Get(38318);
         this.openContentButton.Size = new System.Drawing.Size(44, 19);
-        this.openContentButton.Text = ResourceStrings.a(38133);
+        this.openContentButton.Text = ResourceStrings.Get(38133);
         // 
         // copyWithHeaderButton
         // 
         this.actionList.SetAction(this.copyWithHeaderButton, this.copyWithHeaderAction);
         this.copyWithHeaderButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
         this.copyWithHeaderButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.copyWithHeaderButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.a(38325))));
+        this.copyWithHeaderButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.Get(38325))));
         this.copyWithHeaderButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-        this.copyWithHeaderButton.Name = ResourceStrings.a(38468);
+        this.copyWithHeaderButton.Name = ResourceStrings.Get(38468);
         this.copyWithHeaderButton.Size = new System.Drawing.Size(23, 19);
-        this.copyWithHeaderButton.Text = ResourceStrings.a(38142);
+        this.copyWithHeaderButton.Text = ResourceStrings.Get(38142);
         // 
         // copyWithoutHeaderButton
         // 
         this.actionList.SetAction(this.copyWithoutHeaderButton, this.copyWithoutHeaderAction);
         this.copyWithoutHeaderButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
         this.copyWithoutHeaderButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-        this.copyWithoutHeaderButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.a(38481))));
+        this.copyWithoutHeaderButton.Image = ((System.Drawing.Image)(resources.GetObject(ResourceStrings.Get(38481))));
         this.copyWithoutHeaderButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-        this.copyWithoutHeaderButton.Name = ResourceStrings.a(38501);
+        this.copyWithoutHeaderButton.Name = ResourceStrings.Get(38501);
         this.copyWithoutHeaderButton.Size = new System.Drawing.Size(23, 19);
-        this.copyWithoutHeaderButton.Text = ResourceStrings.a(38142);
+        this.copyWithoutHeaderButton.Text = ResourceStrings.Get(38142);
         // 
         // historyGrid
         // 
@@ -499,7 +499,7 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         this.historyGrid.BackgroundColor = System.Drawing.Color.DarkGray;
         headerCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
         headerCellStyle.BackColor = System.Drawing.SystemColors.Control;
-        headerCellStyle.Font = new System.Drawing.Font(ResourceStrings.a(38519), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        headerCellStyle.Font = new System.Drawing.Font(ResourceStrings.Get(38519), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         headerCellStyle.ForeColor = System.Drawing.Color.Black;
         headerCellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(171)))), ((int)(((byte)(171)))), ((int)(((byte)(171)))));
         headerCellStyle.SelectionForeColor = System.Drawing.Color.Black;
@@ -515,7 +515,7 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         this.rulePkColumn});
         cellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
         cellStyle.BackColor = System.Drawing.SystemColors.Window;
-        cellStyle.Font = new System.Drawing.Font(ResourceStrings.a(38519), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        cellStyle.Font = new System.Drawing.Font(ResourceStrings.Get(38519), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         cellStyle.ForeColor = System.Drawing.Color.Black;
         cellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(180)))), ((int)(((byte)(209)))));
         cellStyle.SelectionForeColor = System.Drawing.Color.Black;
@@ -523,7 +523,7 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         this.historyGrid.DefaultCellStyle = cellStyle;
         this.historyGrid.Dock = System.Windows.Forms.DockStyle.Fill;
         this.historyGrid.Location = new System.Drawing.Point(0, 28);
-        this.historyGrid.Name = ResourceStrings.a(38410);
+        this.historyGrid.Name = ResourceStrings.Get(38410);
         this.historyGrid.ReadOnly = true;
         this.historyGrid.RowHeadersVisible = false;
         this.historyGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
@@ -535,8 +535,8 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         // 
         this.dateColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
         this.dateColumn.FillWeight = 1F;
-        this.dateColumn.HeaderText = ResourceStrings.a(38413);
-        this.dateColumn.Name = ResourceStrings.a(38416);
+        this.dateColumn.HeaderText = ResourceStrings.Get(38413);
+        this.dateColumn.Name = ResourceStrings.Get(38416);
         this.dateColumn.ReadOnly = true;
         this.dateColumn.Width = 55;
         // 
@@ -544,8 +544,8 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         // 
         this.fileNameColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
         this.fileNameColumn.FillWeight = 2F;
-        this.fileNameColumn.HeaderText = ResourceStrings.a(38428);
-        this.fileNameColumn.Name = ResourceStrings.a(38442);
+        this.fileNameColumn.HeaderText = ResourceStrings.Get(38428);
+        this.fileNameColumn.Name = ResourceStrings.Get(38442);
         this.fileNameColumn.ReadOnly = true;
         this.fileNameColumn.Width = 79;
         // 
@@ -553,8 +553,8 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         // 
         this.sourceColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
         this.sourceColumn.FillWeight = 2F;
-        this.sourceColumn.HeaderText = ResourceStrings.a(38458);
-        this.sourceColumn.Name = ResourceStrings.a(38599);
+        this.sourceColumn.HeaderText = ResourceStrings.Get(38458);
+        this.sourceColumn.Name = ResourceStrings.Get(38599);
         this.sourceColumn.ReadOnly = true;
         this.sourceColumn.Width = 91;
         // 
@@ -562,8 +562,8 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         // 
         this.targetColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
         this.targetColumn.FillWeight = 2F;
-        this.targetColumn.HeaderText = ResourceStrings.a(38611);
-        this.targetColumn.Name = ResourceStrings.a(38618);
+        this.targetColumn.HeaderText = ResourceStrings.Get(38611);
+        this.targetColumn.Name = ResourceStrings.Get(38618);
         this.targetColumn.ReadOnly = true;
         this.targetColumn.Width = 81;
         // 
@@ -571,8 +571,8 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         // 
         this.ruleNameColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
         this.ruleNameColumn.FillWeight = 2F;
-        this.ruleNameColumn.HeaderText = ResourceStrings.a(38635);
-        this.ruleNameColumn.Name = ResourceStrings.a(38641);
+        this.ruleNameColumn.HeaderText = ResourceStrings.Get(38635);
+        this.ruleNameColumn.Name = ResourceStrings.Get(38641);
         this.ruleNameColumn.ReadOnly = true;
         this.ruleNameColumn.Width = 85;
         // 
@@ -580,8 +580,8 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         // 
         this.rulePkColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
         this.rulePkColumn.FillWeight = 1F;
-        this.rulePkColumn.HeaderText = ResourceStrings.a(38529);
-        this.rulePkColumn.Name = ResourceStrings.a(38538);
+        this.rulePkColumn.HeaderText = ResourceStrings.Get(38529);
+        this.rulePkColumn.Name = ResourceStrings.Get(38538);
         this.rulePkColumn.ReadOnly = true;
         this.rulePkColumn.Visible = false;
         // 
@@ -591,7 +591,7 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         this.toolbarPanel.Controls.Add(this.toolStrip);
         this.toolbarPanel.Dock = System.Windows.Forms.DockStyle.Top;
         this.toolbarPanel.Location = new System.Drawing.Point(0, 0);
-        this.toolbarPanel.Name = ResourceStrings.a(38548);
+        this.toolbarPanel.Name = ResourceStrings.Get(38548);
         this.toolbarPanel.Size = new System.Drawing.Size(1287, 28);
         this.toolbarPanel.TabIndex = 8;
         // 
@@ -612,20 +612,20 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         this.copyWithHeaderButton,
         this.copyWithoutHeaderButton});
         this.toolStrip.Location = new System.Drawing.Point(0, 0);
-        this.toolStrip.Name = ResourceStrings.a(38562);
+        this.toolStrip.Name = ResourceStrings.Get(38562);
         this.toolStrip.Padding = new System.Windows.Forms.Padding(2, 2, 1, 2);
         this.toolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
         this.toolStrip.ShowItemToolTips = false;
         this.toolStrip.Size = new System.Drawing.Size(1285, 26);
         this.toolStrip.TabIndex = 7;
-        this.toolStrip.Text = ResourceStrings.a(38572);
+        this.toolStrip.Text = ResourceStrings.Get(38572);
         // 
         // FileMoveLogControl
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.Controls.Add(this.historyGrid);
         this.Controls.Add(this.toolbarPanel);
-        this.Name = ResourceStrings.a(38585);
+        this.Name = ResourceStrings.Get(38585);
         this.Size = new System.Drawing.Size(1287, 567);
         this.gridContextMenu.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.actionList)).EndInit();

@@ -144,7 +144,7 @@ public partial class FileRuleDialog : FormBaseDialog
         ucRuleGrid.BackColor = Color.Gray;
         ucRuleGrid.Dock = DockStyle.Fill;
         ucRuleGrid.Location = new Point(5, 33);
-        ucRuleGrid.Name = ResourceStrings.a(27195);
+        ucRuleGrid.Name = ResourceStrings.Get(27195);
         ucRuleGrid.Size = new Size(789, 141);
         ucRuleGrid.TabIndex = 2;
         // 
@@ -156,7 +156,7 @@ public partial class FileRuleDialog : FormBaseDialog
         panelMessage.Controls.Add(messageIcon);
         panelMessage.Dock = DockStyle.Top;
         panelMessage.Location = new Point(0, 0);
-        panelMessage.Name = ResourceStrings.a(27146);
+        panelMessage.Name = ResourceStrings.Get(27146);
         panelMessage.Size = new Size(799, 50);
         panelMessage.TabIndex = 4;
         // 
@@ -164,12 +164,12 @@ public partial class FileRuleDialog : FormBaseDialog
         // 
         lblMessage.BackColor = Color.Transparent;
         lblMessage.Dock = DockStyle.Fill;
-        lblMessage.Font = new Font(ResourceStrings.a(27297), 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
+        lblMessage.Font = new Font(ResourceStrings.Get(27297), 12F, FontStyle.Regular, GraphicsUnit.Point, 0);
         lblMessage.Location = new Point(54, 0);
-        lblMessage.Name = ResourceStrings.a(27290);
+        lblMessage.Name = ResourceStrings.Get(27290);
         lblMessage.Size = new Size(745, 50);
         lblMessage.TabIndex = 2;
-        lblMessage.Text = ResourceStrings.a(27279);
+        lblMessage.Text = ResourceStrings.Get(27279);
         lblMessage.TextAlign = ContentAlignment.MiddleLeft;
         // 
         // messageIcon
@@ -178,7 +178,7 @@ public partial class FileRuleDialog : FormBaseDialog
         messageIcon.Dock = DockStyle.Left;
         messageIcon.Image = QuickMove.Common.Properties.Resources._1_Warning;
         messageIcon.Location = new Point(0, 0);
-        messageIcon.Name = ResourceStrings.a(26971);
+        messageIcon.Name = ResourceStrings.Get(26971);
         messageIcon.Size = new Size(54, 50);
         messageIcon.SizeMode = PictureBoxSizeMode.StretchImage;
         messageIcon.TabIndex = 4;
@@ -190,38 +190,38 @@ public partial class FileRuleDialog : FormBaseDialog
         // 
         // actChange
         // 
-        actChange.Text = ResourceStrings.a(26954);
+        actChange.Text = ResourceStrings.Get(26954);
         actChange.Execute += tsmiChange_Click;
         // 
         // tsmiChange
         // 
         actionList.SetAction(tsmiChange, actChange);
         tsmiChange.ForeColor = Color.Gainsboro;
-        tsmiChange.Name = ResourceStrings.a(27061);
+        tsmiChange.Name = ResourceStrings.Get(27061);
         tsmiChange.Size = new Size(82, 22);
-        tsmiChange.Text = ResourceStrings.a(26954);
+        tsmiChange.Text = ResourceStrings.Get(26954);
         // 
         // tssChange
         // 
         actionList.SetAction(tssChange, null);
-        tssChange.Name = ResourceStrings.a(27040);
+        tssChange.Name = ResourceStrings.Get(27040);
         tssChange.Size = new Size(79, 6);
         // 
         // tsbProceed
         // 
         actionList.SetAction(tsbProceed, actChange);
         tsbProceed.DisplayStyle = ToolStripItemDisplayStyle.Text;
-        tsbProceed.Image = (Image)resources.GetObject(ResourceStrings.a(27036));
+        tsbProceed.Image = (Image)resources.GetObject(ResourceStrings.Get(27036));
         tsbProceed.ImageTransparentColor = Color.Magenta;
-        tsbProceed.Name = ResourceStrings.a(27111);
+        tsbProceed.Name = ResourceStrings.Get(27111);
         tsbProceed.Size = new Size(44, 19);
-        tsbProceed.Text = ResourceStrings.a(26954);
+        tsbProceed.Text = ResourceStrings.Get(26954);
         // 
         // cmsChangeCells
         // 
         cmsChangeCells.BackColor = Color.Gray;
         cmsChangeCells.Items.AddRange(new ToolStripItem[] { tsmiChange, tssChange });
-        cmsChangeCells.Name = ResourceStrings.a(26645);
+        cmsChangeCells.Name = ResourceStrings.Get(26645);
         cmsChangeCells.RenderMode = ToolStripRenderMode.System;
         cmsChangeCells.ShowImageMargin = false;
         cmsChangeCells.Size = new Size(83, 32);
@@ -234,7 +234,7 @@ public partial class FileRuleDialog : FormBaseDialog
         panelToolbar.Controls.Add(tsToolbar);
         panelToolbar.Dock = DockStyle.Top;
         panelToolbar.Location = new Point(5, 5);
-        panelToolbar.Name = ResourceStrings.a(26812);
+        panelToolbar.Name = ResourceStrings.Get(26812);
         panelToolbar.Size = new Size(789, 28);
         panelToolbar.TabIndex = 6;
         // 
@@ -244,13 +244,13 @@ public partial class FileRuleDialog : FormBaseDialog
         tsToolbar.GripStyle = ToolStripGripStyle.Hidden;
         tsToolbar.Items.AddRange(new ToolStripItem[] { tsbProceed });
         tsToolbar.Location = new Point(0, 0);
-        tsToolbar.Name = ResourceStrings.a(26786);
+        tsToolbar.Name = ResourceStrings.Get(26786);
         tsToolbar.Padding = new Padding(2, 2, 1, 2);
         tsToolbar.RenderMode = ToolStripRenderMode.System;
         tsToolbar.ShowItemToolTips = false;
         tsToolbar.Size = new Size(787, 26);
         tsToolbar.TabIndex = 9;
-        tsToolbar.Text = ResourceStrings.a(28478);
+        tsToolbar.Text = ResourceStrings.Get(28478);
         // 
         // panelMain
         // 
@@ -259,7 +259,7 @@ public partial class FileRuleDialog : FormBaseDialog
         panelMain.Controls.Add(panelToolbar);
         panelMain.Dock = DockStyle.Fill;
         panelMain.Location = new Point(0, 50);
-        panelMain.Name = ResourceStrings.a(28453);
+        panelMain.Name = ResourceStrings.Get(28453);
         panelMain.Padding = new Padding(5, 5, 5, 0);
         panelMain.Size = new Size(799, 174);
         panelMain.TabIndex = 7;
@@ -271,10 +271,10 @@ public partial class FileRuleDialog : FormBaseDialog
         ClientSize = new Size(799, 262);
         Controls.Add(panelMain);
         Controls.Add(panelMessage);
-        Icon = (Icon)resources.GetObject(ResourceStrings.a(28459));
-        Name = ResourceStrings.a(28446);
+        Icon = (Icon)resources.GetObject(ResourceStrings.Get(28459));
+        Name = ResourceStrings.Get(28446);
         ShowInTaskbar = true;
-        Text = ResourceStrings.a(28431);
+        Text = ResourceStrings.Get(28431);
         Controls.SetChildIndex(panelButtons, 0);
         Controls.SetChildIndex(panelMessage, 0);
         Controls.SetChildIndex(panelMain, 0);

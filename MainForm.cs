@@ -607,7 +607,7 @@ internal partial class MainForm : Form
             // told, and the window stays.
             try
             {
-                Process.Start(ResourceStrings.a(35388));
+                Process.Start(ResourceStrings.Get(35388));
             }
             catch (Win32Exception ex)
             {

@@ -54,23 +54,23 @@ internal class SettingsPanel : QuickMove.Common.UCBase
         // 
         // productsToolStripMenuItemTop
         // 
-        this.productsToolStripMenuItemTop.Name = ResourceStrings.a(36416);
+        this.productsToolStripMenuItemTop.Name = ResourceStrings.Get(36416);
         this.productsToolStripMenuItemTop.Size = new System.Drawing.Size(32, 19);
         // 
         // productsToolStripMenuItemTop_Add
         // 
-        this.productsToolStripMenuItemTop_Add.Name = ResourceStrings.a(36434);
+        this.productsToolStripMenuItemTop_Add.Name = ResourceStrings.Get(36434);
         this.productsToolStripMenuItemTop_Add.Size = new System.Drawing.Size(32, 19);
         // 
         // productsToolStripMenuSeperator1
         // 
         this.productsToolStripMenuSeperator1.ForeColor = System.Drawing.Color.Gainsboro;
-        this.productsToolStripMenuSeperator1.Name = ResourceStrings.a(36445);
+        this.productsToolStripMenuSeperator1.Name = ResourceStrings.Get(36445);
         this.productsToolStripMenuSeperator1.Size = new System.Drawing.Size(100, 6);
         // 
         // productsToolStripMenuItemTop_Delete
         // 
-        this.productsToolStripMenuItemTop_Delete.Name = ResourceStrings.a(36466);
+        this.productsToolStripMenuItemTop_Delete.Name = ResourceStrings.Get(36466);
         this.productsToolStripMenuItemTop_Delete.Size = new System.Drawing.Size(32, 19);
         // 
         // panel1

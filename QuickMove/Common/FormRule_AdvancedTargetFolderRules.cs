@@ -605,14 +605,14 @@ namespace QuickMove.Common
             //
             // btOK
             //
-            this.btOK.Font = new System.Drawing.Font(ResourceStrings.Lookup(20479), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btOK.Font = new System.Drawing.Font(ResourceStrings.Get(20479), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btOK.Location = new System.Drawing.Point(347, 9);
             this.btOK.TabIndex = 0;
             this.btOK.Click += new System.EventHandler(this.btOK_Click);
             //
             // btCancel
             //
-            this.btCancel.Font = new System.Drawing.Font(ResourceStrings.Lookup(20479), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btCancel.Font = new System.Drawing.Font(ResourceStrings.Get(20479), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btCancel.Location = new System.Drawing.Point(426, 9);
             this.btCancel.TabIndex = 1;
             //
@@ -654,7 +654,7 @@ namespace QuickMove.Common
             this.panelMain.Controls.Add(this.cbMoveToSub_CreateFolderIfNone);
             this.panelMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelMain.Location = new System.Drawing.Point(0, 0);
-            this.panelMain.Name = ResourceStrings.Lookup(20456);
+            this.panelMain.Name = ResourceStrings.Get(20456);
             this.panelMain.Size = new System.Drawing.Size(505, 193);
             this.panelMain.TabIndex = 3;
             //
@@ -662,27 +662,27 @@ namespace QuickMove.Common
             //
             this.SpinRegExGroup.Enabled = false;
             this.SpinRegExGroup.Location = new System.Drawing.Point(450, 112);
-            this.SpinRegExGroup.Name = ResourceStrings.Lookup(20446);
+            this.SpinRegExGroup.Name = ResourceStrings.Get(20446);
             this.SpinRegExGroup.Size = new System.Drawing.Size(46, 20);
             this.SpinRegExGroup.TabIndex = 8;
             //
             // labelRegExGroup
             //
             this.labelRegExGroup.Location = new System.Drawing.Point(447, 97);
-            this.labelRegExGroup.Name = ResourceStrings.Lookup(20417);
+            this.labelRegExGroup.Name = ResourceStrings.Get(20417);
             this.labelRegExGroup.Size = new System.Drawing.Size(36, 13);
             this.labelRegExGroup.TabIndex = 7;
-            this.labelRegExGroup.Text = ResourceStrings.Lookup(20017);
+            this.labelRegExGroup.Text = ResourceStrings.Get(20017);
             //
             // cbMoveToSubFolder
             //
             this.cbMoveToSubFolder.AutoSize = true;
-            this.cbMoveToSubFolder.Font = new System.Drawing.Font(ResourceStrings.Lookup(20479), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cbMoveToSubFolder.Font = new System.Drawing.Font(ResourceStrings.Get(20479), 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cbMoveToSubFolder.Location = new System.Drawing.Point(10, 11);
-            this.cbMoveToSubFolder.Name = ResourceStrings.Lookup(20027);
+            this.cbMoveToSubFolder.Name = ResourceStrings.Get(20027);
             this.cbMoveToSubFolder.Size = new System.Drawing.Size(373, 21);
             this.cbMoveToSubFolder.TabIndex = 0;
-            this.cbMoveToSubFolder.Text = ResourceStrings.Lookup(20009);
+            this.cbMoveToSubFolder.Text = ResourceStrings.Get(20009);
             this.cbMoveToSubFolder.UseVisualStyleBackColor = true;
             this.cbMoveToSubFolder.CheckedChanged += new System.EventHandler(this.cb_MoveToSubFolder_Checked);
             this.cbMoveToSubFolder.Click += new System.EventHandler(this.cbMoveToSubFolder_Clicked);
@@ -691,11 +691,11 @@ namespace QuickMove.Common
             //
             this.linklabelTestRegEx.Enabled = false;
             this.linklabelTestRegEx.Location = new System.Drawing.Point(342, 97);
-            this.linklabelTestRegEx.Name = ResourceStrings.Lookup(20090);
+            this.linklabelTestRegEx.Name = ResourceStrings.Get(20090);
             this.linklabelTestRegEx.Size = new System.Drawing.Size(105, 15);
             this.linklabelTestRegEx.TabIndex = 7;
             this.linklabelTestRegEx.TabStop = true;
-            this.linklabelTestRegEx.Text = ResourceStrings.Lookup(20073);
+            this.linklabelTestRegEx.Text = ResourceStrings.Get(20073);
             // TopLeft: Mono draws and hit-tests a right-aligned link outside its bounds.
             this.linklabelTestRegEx.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.linklabelTestRegEx.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelRegExAdvanced_LinkClicked);
@@ -705,13 +705,13 @@ namespace QuickMove.Common
             this.comboBoxRegEx.Enabled = false;
             this.comboBoxRegEx.FormattingEnabled = true;
             this.comboBoxRegEx.Items.AddRange(new object[] {
-            ResourceStrings.Lookup(20039),
-            ResourceStrings.Lookup(20135)});
+            ResourceStrings.Get(20039),
+            ResourceStrings.Get(20135)});
             this.comboBoxRegEx.Location = new System.Drawing.Point(33, 112);
-            this.comboBoxRegEx.Name = ResourceStrings.Lookup(20143);
+            this.comboBoxRegEx.Name = ResourceStrings.Get(20143);
             this.comboBoxRegEx.Size = new System.Drawing.Size(414, 21);
             this.comboBoxRegEx.TabIndex = 6;
-            this.comboBoxRegEx.Text = ResourceStrings.Lookup(20113);
+            this.comboBoxRegEx.Text = ResourceStrings.Get(20113);
             this.comboBoxRegEx.SelectedIndexChanged += new System.EventHandler(this.comboBoxRegEx_SelectedIndexChanged);
             this.comboBoxRegEx.Validating += new System.ComponentModel.CancelEventHandler(this.comboBoxRegEx_Validating);
             //
@@ -720,10 +720,10 @@ namespace QuickMove.Common
             this.rbFindSubFolder_RegEx.AutoSize = true;
             this.rbFindSubFolder_RegEx.Enabled = false;
             this.rbFindSubFolder_RegEx.Location = new System.Drawing.Point(16, 93);
-            this.rbFindSubFolder_RegEx.Name = ResourceStrings.Lookup(20218);
+            this.rbFindSubFolder_RegEx.Name = ResourceStrings.Get(20218);
             this.rbFindSubFolder_RegEx.Size = new System.Drawing.Size(116, 17);
             this.rbFindSubFolder_RegEx.TabIndex = 5;
-            this.rbFindSubFolder_RegEx.Text = ResourceStrings.Lookup(20180);
+            this.rbFindSubFolder_RegEx.Text = ResourceStrings.Get(20180);
             this.rbFindSubFolder_RegEx.UseVisualStyleBackColor = true;
             this.rbFindSubFolder_RegEx.CheckedChanged += new System.EventHandler(this.rbFindSubFolder_RegEx_CheckedChanged);
             //
@@ -732,7 +732,7 @@ namespace QuickMove.Common
             this.UpDownMoveToSub_NoOfLetterOfFilename.Enabled = false;
             this.UpDownMoveToSub_NoOfLetterOfFilename.Location = new System.Drawing.Point(60, 68);
             this.UpDownMoveToSub_NoOfLetterOfFilename.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.UpDownMoveToSub_NoOfLetterOfFilename.Name = ResourceStrings.Lookup(20163);
+            this.UpDownMoveToSub_NoOfLetterOfFilename.Name = ResourceStrings.Get(20163);
             this.UpDownMoveToSub_NoOfLetterOfFilename.Size = new System.Drawing.Size(41, 20);
             this.UpDownMoveToSub_NoOfLetterOfFilename.TabIndex = 3;
             this.UpDownMoveToSub_NoOfLetterOfFilename.Value = new decimal(new int[] { 1, 0, 0, 0 });
@@ -742,21 +742,21 @@ namespace QuickMove.Common
             this.labelRegEx.AutoSize = true;
             this.labelRegEx.ForeColor = System.Drawing.Color.Black;
             this.labelRegEx.Location = new System.Drawing.Point(8, 53);
-            this.labelRegEx.Name = ResourceStrings.Lookup(19756);
+            this.labelRegEx.Name = ResourceStrings.Get(19756);
             this.labelRegEx.Size = new System.Drawing.Size(149, 13);
             this.labelRegEx.TabIndex = 34;
-            this.labelRegEx.Text = ResourceStrings.Lookup(19731);
+            this.labelRegEx.Text = ResourceStrings.Get(19731);
             //
             // linkLabelRegExAdvanced
             //
             this.linkLabelRegExAdvanced.AutoSize = true;
             this.linkLabelRegExAdvanced.Enabled = false;
             this.linkLabelRegExAdvanced.Location = new System.Drawing.Point(31, 135);
-            this.linkLabelRegExAdvanced.Name = ResourceStrings.Lookup(19829);
+            this.linkLabelRegExAdvanced.Name = ResourceStrings.Get(19829);
             this.linkLabelRegExAdvanced.Size = new System.Drawing.Size(95, 13);
             this.linkLabelRegExAdvanced.TabIndex = 9;
             this.linkLabelRegExAdvanced.TabStop = true;
-            this.linkLabelRegExAdvanced.Text = ResourceStrings.Lookup(19820);
+            this.linkLabelRegExAdvanced.Text = ResourceStrings.Get(19820);
             this.linkLabelRegExAdvanced.Click += new System.EventHandler(this.linkLabelRegExAdvanced_Click);
             //
             // rbFindSubFolder_Firstletters
@@ -764,10 +764,10 @@ namespace QuickMove.Common
             this.rbFindSubFolder_Firstletters.AutoSize = true;
             this.rbFindSubFolder_Firstletters.Enabled = false;
             this.rbFindSubFolder_Firstletters.Location = new System.Drawing.Point(16, 69);
-            this.rbFindSubFolder_Firstletters.Name = ResourceStrings.Lookup(19805);
+            this.rbFindSubFolder_Firstletters.Name = ResourceStrings.Get(19805);
             this.rbFindSubFolder_Firstletters.Size = new System.Drawing.Size(44, 17);
             this.rbFindSubFolder_Firstletters.TabIndex = 2;
-            this.rbFindSubFolder_Firstletters.Text = ResourceStrings.Lookup(19902);
+            this.rbFindSubFolder_Firstletters.Text = ResourceStrings.Get(19902);
             this.rbFindSubFolder_Firstletters.UseVisualStyleBackColor = true;
             this.rbFindSubFolder_Firstletters.CheckedChanged += new System.EventHandler(this.rbFindSubFolder_Firstletters_CheckedChanged);
             //
@@ -775,20 +775,20 @@ namespace QuickMove.Common
             //
             this.label3.AutoSize = true;
             this.label3.Location = new System.Drawing.Point(106, 71);
-            this.label3.Name = ResourceStrings.Lookup(19896);
+            this.label3.Name = ResourceStrings.Get(19896);
             this.label3.Size = new System.Drawing.Size(115, 13);
             this.label3.TabIndex = 4;
-            this.label3.Text = ResourceStrings.Lookup(19875);
+            this.label3.Text = ResourceStrings.Get(19875);
             //
             // cbMoveToSub_BuildPath
             //
             this.cbMoveToSub_BuildPath.AutoSize = true;
             this.cbMoveToSub_BuildPath.Enabled = false;
             this.cbMoveToSub_BuildPath.Location = new System.Drawing.Point(33, 151);
-            this.cbMoveToSub_BuildPath.Name = ResourceStrings.Lookup(19864);
+            this.cbMoveToSub_BuildPath.Name = ResourceStrings.Get(19864);
             this.cbMoveToSub_BuildPath.Size = new System.Drawing.Size(371, 17);
             this.cbMoveToSub_BuildPath.TabIndex = 12;
-            this.cbMoveToSub_BuildPath.Text = ResourceStrings.Lookup(19954);
+            this.cbMoveToSub_BuildPath.Text = ResourceStrings.Get(19954);
             this.cbMoveToSub_BuildPath.UseVisualStyleBackColor = true;
             this.cbMoveToSub_BuildPath.CheckedChanged += new System.EventHandler(this.cb_SubFolder_BuildPath_Clicked);
             //
@@ -796,7 +796,7 @@ namespace QuickMove.Common
             //
             this.tbFindSubFolder_PathToBuild.Enabled = false;
             this.tbFindSubFolder_PathToBuild.Location = new System.Drawing.Point(33, 168);
-            this.tbFindSubFolder_PathToBuild.Name = ResourceStrings.Lookup(19516);
+            this.tbFindSubFolder_PathToBuild.Name = ResourceStrings.Get(19516);
             this.tbFindSubFolder_PathToBuild.Size = new System.Drawing.Size(464, 20);
             this.tbFindSubFolder_PathToBuild.TabIndex = 10;
             this.tbFindSubFolder_PathToBuild.Validating += new System.ComponentModel.CancelEventHandler(this.tbFindSubFolder_PathToBuild_Validating);
@@ -808,10 +808,10 @@ namespace QuickMove.Common
             this.cbMoveToSub_CreateFolderIfNone.CheckState = System.Windows.Forms.CheckState.Checked;
             this.cbMoveToSub_CreateFolderIfNone.Enabled = false;
             this.cbMoveToSub_CreateFolderIfNone.Location = new System.Drawing.Point(10, 33);
-            this.cbMoveToSub_CreateFolderIfNone.Name = ResourceStrings.Lookup(19472);
+            this.cbMoveToSub_CreateFolderIfNone.Name = ResourceStrings.Get(19472);
             this.cbMoveToSub_CreateFolderIfNone.Size = new System.Drawing.Size(191, 17);
             this.cbMoveToSub_CreateFolderIfNone.TabIndex = 1;
-            this.cbMoveToSub_CreateFolderIfNone.Text = ResourceStrings.Lookup(19571);
+            this.cbMoveToSub_CreateFolderIfNone.Text = ResourceStrings.Get(19571);
             this.cbMoveToSub_CreateFolderIfNone.UseVisualStyleBackColor = true;
             //
             // errorProvider
@@ -828,8 +828,8 @@ namespace QuickMove.Common
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(505, 229);
             this.Controls.Add(this.panelMain);
-            this.Name = ResourceStrings.Lookup(19546);
-            this.Text = ResourceStrings.Lookup(19641);
+            this.Name = ResourceStrings.Get(19546);
+            this.Text = ResourceStrings.Get(19641);
             this.Load += new System.EventHandler(this.FormRule_AdvancedTargetFolderRules_Load);
             this.Controls.SetChildIndex(this.panelButtons, 0);
             this.Controls.SetChildIndex(this.panelMain, 0);

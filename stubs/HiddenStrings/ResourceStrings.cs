@@ -3,15 +3,13 @@
 // Resources the code asks for under hidden names ship under these placeholder names.
 internal static class ResourceStrings
 {
-    internal static string Lookup(int id) => id.ToString(System.Globalization.CultureInfo.InvariantCulture);
-    internal static string Get(int id) => Lookup(id);
-    internal static string a(int id) => Lookup(id);
+    internal static string Get(int id) => id.ToString(System.Globalization.CultureInfo.InvariantCulture);
 }
 
 namespace FenriVoKey
 {
     public static class StaticString
     {
-        public static string GetString(int id) => ResourceStrings.Lookup(id);
+        public static string GetString(int id) => ResourceStrings.Get(id);
     }
 }

@@ -150,7 +150,7 @@ public class FileMoveLogTests
         Assert.True(importShown);
         Assert.False(exportShown);
         // LoadLog asks for the move log's members by hidden names, which the stand-in gives as numbers.
-        Assert.Contains(ResourceStrings.a(37669), logged);
+        Assert.Contains(ResourceStrings.Get(37669), logged);
     }
 
     [Fact]

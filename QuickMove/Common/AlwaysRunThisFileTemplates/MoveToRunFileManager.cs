@@ -21,18 +21,18 @@ namespace QuickMove.Common.AlwaysRunThisFileTemplates
 
         public static string AllUsersRunFolder()
         {
-            return Alphaleonis.Win32.Filesystem.Path.Combine(new string[] { TextTransform.GetCommonDataFolder(), ResourceStrings.Lookup(26051) });
+            return Alphaleonis.Win32.Filesystem.Path.Combine(new string[] { TextTransform.GetCommonDataFolder(), ResourceStrings.Get(26051) });
         }
         public static string CurrentUserRunFolder()
         {
-            return Alphaleonis.Win32.Filesystem.Path.Combine(new string[] { TextTransform.GetUserDataFolder(RunFolderRootName), ResourceStrings.Lookup(25668) });
+            return Alphaleonis.Win32.Filesystem.Path.Combine(new string[] { TextTransform.GetUserDataFolder(RunFolderRootName), ResourceStrings.Get(25668) });
         }
 
         /// <summary>
         /// Set once when the class is first used; CurrentUserRunFolder passes it as the root name
         /// for the per-user data folder.
         /// </summary>
-        public static string RunFolderRootName = ResourceStrings.Lookup(27397);
+        public static string RunFolderRootName = ResourceStrings.Get(27397);
 
     }
 }

@@ -7,7 +7,7 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
 
     internal void ApplyHomeUndoMode(HomeUndoMode UCHomeUndoMode) {
         switch (UCHomeUndoMode) {
-            case HomeUndoMode.a:
+            case HomeUndoMode.Home:
                 this.clearHistoryButton.Visible = true;
                 this.exportListButton.Visible = true;
                 this.importListButton.Visible = false;
@@ -15,7 +15,7 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
                 this.copyWithoutHeaderButton.Visible = false;
                 break;
 
-            case HomeUndoMode.b:
+            case HomeUndoMode.Undo:
                 this.clearHistoryButton.Visible = false;
                 this.exportListButton.Visible = false;
                 this.importListButton.Visible = true;
@@ -54,7 +54,7 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
     }
 
     private void OpenFileAction_Execute(object sender, EventArgs e) {
-        this.h();
+        this.OpenSelectedFile();
     }
 
     internal void SetCurrentRow(QuickMove.Common.FileMoveRow FD) {
@@ -82,9 +82,9 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
     }
 
     private void ShowInFolderAction_Execute(object sender, EventArgs e) {
-        if (this.hm()) { return; }
+        if (this.NoRowSelected()) { return; }
 
-        TargetFolderOpener.h(historyGrid.SelectedRows[0].Cells[targetColumn.Name].Value.ToString());
+        TargetFolderOpener.OpenFolder(historyGrid.SelectedRows[0].Cells[targetColumn.Name].Value.ToString());
     }
 
     private void ExportListAction_Execute(object sender, EventArgs e) {
@@ -147,11 +147,11 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
     }
 
     private void CopyRowsWithHeader_Execute(object sender, EventArgs e) {
-        GridClipboard.a(this.historyGrid, DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText);
+        GridClipboard.CopyToClipboard(this.historyGrid, DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText);
     }
 
     private void CopyRowsWithoutHeader_Execute(object sender, EventArgs e) {
-        GridClipboard.a(historyGrid, DataGridViewClipboardCopyMode.EnableWithoutHeaderText);
+        GridClipboard.CopyToClipboard(historyGrid, DataGridViewClipboardCopyMode.EnableWithoutHeaderText);
     }
 
     #region Designer generated code
@@ -298,13 +298,13 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         // 
         this.openFolderAction.Enabled = false;
         this.openFolderAction.Text = ResourceStrings.Get(37870);
-        this.openFolderAction.Execute += new System.EventHandler(this.k);
+        this.openFolderAction.Execute += new System.EventHandler(this.OpenFolderAction_Execute);
         // 
         // removeEntryAction
         // 
         this.removeEntryAction.Enabled = false;
         this.removeEntryAction.Text = ResourceStrings.Get(37773);
-        this.removeEntryAction.Execute += new System.EventHandler(this.m);
+        this.removeEntryAction.Execute += new System.EventHandler(this.RemoveEntryAction_Execute);
         // 
         // showInFolderAction
         // 
@@ -325,7 +325,7 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         // copyCellsMenuAction
         // 
         this.copyCellsMenuAction.Text = ResourceStrings.Get(38085);
-        this.copyCellsMenuAction.Execute += new System.EventHandler(this.u);
+        this.copyCellsMenuAction.Execute += new System.EventHandler(this.CopyCellContent_Execute);
         // 
         // importEntryAction
         // 
@@ -345,23 +345,23 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
         // importListAction
         // 
         this.importListAction.Text = ResourceStrings.Get(38117);
-        this.importListAction.Execute += new System.EventHandler(this.s);
+        this.importListAction.Execute += new System.EventHandler(this.ImportListAction_Execute);
         // 
         // openContentAction
         // 
         this.openContentAction.Enabled = false;
         this.openContentAction.Text = ResourceStrings.Get(38133);
-        this.openContentAction.Execute += new System.EventHandler(this.u);
+        this.openContentAction.Execute += new System.EventHandler(this.CopyCellContent_Execute);
         // 
         // copyWithHeaderAction
         // 
         this.copyWithHeaderAction.Text = ResourceStrings.Get(38142);
-        this.copyWithHeaderAction.Execute += new System.EventHandler(this.v);
+        this.copyWithHeaderAction.Execute += new System.EventHandler(this.CopyRowsWithHeader_Execute);
         // 
         // copyWithoutHeaderAction
         // 
         this.copyWithoutHeaderAction.Text = ResourceStrings.Get(38142);
-        this.copyWithoutHeaderAction.Execute += new System.EventHandler(this.w);
+        this.copyWithoutHeaderAction.Execute += new System.EventHandler(this.CopyRowsWithoutHeader_Execute);
         // 
         // importEntryMenuItem
         // 

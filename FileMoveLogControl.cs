@@ -57,7 +57,7 @@ internal partial class FileMoveLogControl
     /// <summary>
     /// True when no row is selected; the row actions then do nothing.
     /// </summary>
-    private bool hm()
+    private bool NoRowSelected()
     {
         return historyGrid.SelectedRows.Count == 0;
     }
@@ -70,9 +70,9 @@ internal partial class FileMoveLogControl
     /// <summary>
     /// Opens the moved file where it now is.
     /// </summary>
-    private void h()
+    private void OpenSelectedFile()
     {
-        if (this.hm()) { return; }
+        if (this.NoRowSelected()) { return; }
 
         Process.Start(Path.Combine(SelectedCell(targetColumn), SelectedCell(fileNameColumn)));
     }
@@ -80,19 +80,19 @@ internal partial class FileMoveLogControl
     /// <summary>
     /// Opens the folder the file was moved from.
     /// </summary>
-    private void k(object sender, EventArgs e)
+    private void OpenFolderAction_Execute(object sender, EventArgs e)
     {
-        if (this.hm()) { return; }
+        if (this.NoRowSelected()) { return; }
 
-        TargetFolderOpener.h(SelectedCell(sourceColumn));
+        TargetFolderOpener.OpenFolder(SelectedCell(sourceColumn));
     }
 
     /// <summary>
     /// Removes the selected entries from the move log file and from the grid.
     /// </summary>
-    private void m(object sender, EventArgs e)
+    private void RemoveEntryAction_Execute(object sender, EventArgs e)
     {
-        if (this.hm()) { return; }
+        if (this.NoRowSelected()) { return; }
 
         foreach (DataGridViewRow row in historyGrid.SelectedRows.Cast<DataGridViewRow>().ToList())
         {
@@ -105,7 +105,7 @@ internal partial class FileMoveLogControl
     /// <summary>
     /// Shows a move list chosen from disk.
     /// </summary>
-    private void s(object sender, EventArgs e)
+    private void ImportListAction_Execute(object sender, EventArgs e)
     {
         if (openFileDialog.ShowDialog() == DialogResult.OK)
         {
@@ -117,20 +117,10 @@ internal partial class FileMoveLogControl
     /// <summary>
     /// Copies the content of the current cell.
     /// </summary>
-    private void u(object sender, EventArgs e)
+    private void CopyCellContent_Execute(object sender, EventArgs e)
     {
-        if (this.hm()) { return; }
+        if (this.NoRowSelected()) { return; }
 
         Clipboard.SetDataObject(Convert.ToString(historyGrid.CurrentCell.Value));
-    }
-
-    private void v(object sender, EventArgs e)
-    {
-        GridClipboard.a(historyGrid, DataGridViewClipboardCopyMode.EnableAlwaysIncludeHeaderText);
-    }
-
-    private void w(object sender, EventArgs e)
-    {
-        GridClipboard.a(historyGrid, DataGridViewClipboardCopyMode.EnableWithoutHeaderText);
     }
 }

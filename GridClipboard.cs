@@ -5,7 +5,7 @@ using System.Windows.Forms;
 /// </summary>
 internal static class GridClipboard
 {
-    internal static void a(DataGridView Grid, DataGridViewClipboardCopyMode CopyMode)
+    internal static void CopyToClipboard(DataGridView Grid, DataGridViewClipboardCopyMode CopyMode)
     {
         Grid.ClipboardCopyMode = CopyMode;
         DataObject content = Grid.GetClipboardContent();

@@ -1,7 +1,7 @@
 /// <summary>
-/// The file-move log shows either as the home view (a) or as the undo view (b, Undo).
+/// The file-move log shows either as the home view or as the undo view.
 /// </summary>
-internal enum HomeUndoMode { a = 0, b = 1, Undo = b }
+internal enum HomeUndoMode { Home = 0, Undo = 1 }
 
 /// <summary>
 /// The advanced options panel sits inside the home page or stands alone in its own window.

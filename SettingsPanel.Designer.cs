@@ -10,7 +10,7 @@ internal class SettingsPanel : QuickMove.Common.UCBase
         advancedOptionsPanel = new AdvancedOptionsPanel();
         this.generalTabPage.Controls.Add(fileMoveLogControl);
         this.advancedTabPage.Controls.Add(advancedOptionsPanel);
-        fileMoveLogControl.ApplyHomeUndoMode(HomeUndoMode.a);
+        fileMoveLogControl.ApplyHomeUndoMode(HomeUndoMode.Home);
         advancedOptionsPanel.ApplyMode(OptionsPanelMode.Embedded);
     }
 

@@ -6,7 +6,7 @@ using System.Linq;
 /// </summary>
 internal static class TargetFolderOpener
 {
-    internal static void h(string FolderPath)
+    internal static void OpenFolder(string FolderPath)
     {
         FenriVoKey.External.ShellHelper.ExecOpenFolder(FolderPath);
     }

@@ -132,7 +132,7 @@ internal partial class MainForm : Form
         AppAction.MessageLogged -= AddToTrayNotificationQueue;
         AppAction.ApplicationLogAdded -= AddToLogQueue;
         AppAction.MinimiseSettingsChanged -= StoreAppFormState;
-        AppAction.ShowFavorites -= appUpdater.CheckForUpdate;
+        AppAction.UpdateCheckRequested -= appUpdater.CheckForUpdate;
         if (clAppLog != null)
             clAppLog.Dispose();
         base.Dispose(disposing);
@@ -236,7 +236,7 @@ internal partial class MainForm : Form
 
     bool NavigateIfIsNotBusy()
     {
-        ResetBusyTimeout();
+        RestoreIfMinimised();
         return IsNotBusy();
     }
 
@@ -265,10 +265,10 @@ internal partial class MainForm : Form
         switch (StartPage)
         {
             case Pages.Home:
-                pageHome.AdvancedOptionsData.SelectedTab = pageHome.generalTabPage;
+                pageHome.tabControl.SelectedTab = pageHome.generalTabPage;
                 break;
             case Pages.Events:
-                pageHome.AdvancedOptionsData.SelectedTab = pageHome.advancedTabPage;
+                pageHome.tabControl.SelectedTab = pageHome.advancedTabPage;
                 break;
         }
         return true;
@@ -352,8 +352,8 @@ internal partial class MainForm : Form
     void ManagerExit()
     {
 
-        { NavigationReset(); }
-        { panExit.BackgroundImage = Resources.ResourceBitmap3; }
+        NavigationReset();
+        panExit.BackgroundImage = Resources.ResourceBitmap3;
 
         // Clears minimise-on-close first, so the Close below really closes instead of minimising
         // to the tray.
@@ -362,19 +362,19 @@ internal partial class MainForm : Form
         Close();
     }
 
-    void ResetBusyTimeout()
+    void RestoreIfMinimised()
     {
         // Only restores a minimised window, so navigating never minimises a window that is already
         // visible.
         if (WindowState == FormWindowState.Minimized)
-            ResetBusyTimeoutTimer();
+            ToggleMinimised();
     }
 
     /// <summary>
     /// Toggles the window. A visible window is minimised, and a minimised one is restored. Pending
     /// notifications are dropped on restore because the user is now looking at the form.
     /// </summary>
-    void ResetBusyTimeoutTimer()
+    void ToggleMinimised()
     {
         if (WindowState == FormWindowState.Maximized || WindowState == FormWindowState.Normal)
         {
@@ -463,12 +463,12 @@ internal partial class MainForm : Form
 
     private void NotifyQMTray_MouseDoubleClick(object sender, MouseEventArgs e)
     {
-        ResetBusyTimeoutTimer();
+        ToggleMinimised();
     }
 
     private void NotifyIconMain_BalloonTipClicked(object sender, EventArgs e)
     {
-        ResetBusyTimeout();
+        RestoreIfMinimised();
         HomePage(Pages.Home);
 
     }
@@ -482,7 +482,7 @@ internal partial class MainForm : Form
 
     private void trayContextShow_Click(object sender, EventArgs e)
     {
-        ResetBusyTimeout();
+        RestoreIfMinimised();
     }
 
     private void NotifyQMTray_DispTimer_Tick(object sender, EventArgs e)
@@ -520,7 +520,7 @@ internal partial class MainForm : Form
         NotifyQMTray_DispTimer.Enabled = true;
     }
 
-    private void FirstButton_Click(object sender, EventArgs e)
+    private void trayContextUpdate_Click(object sender, EventArgs e)
     {
         // Passes true for a user-requested check, unlike the silent timer check.
         CheckForUpdate(true);
@@ -564,7 +564,7 @@ internal partial class MainForm : Form
         AppAction.ApplicationLogAdded += AddToLogQueue;
         AppAction.MinimiseSettingsChanged += StoreAppFormState;
         AppAction.EM_Service2QM_ServiceStop += ExitManageApp;
-        AppAction.ShowFavorites += appUpdater.CheckForUpdate;
+        AppAction.UpdateCheckRequested += appUpdater.CheckForUpdate;
 
         if (!CheckDataFilesLoaded())
         {
@@ -1285,7 +1285,7 @@ internal partial class MainForm : Form
         // trayContextUpdate_Action
         // 
         this.trayContextUpdate_Action.Text = "Check for Updates";
-        this.trayContextUpdate_Action.Execute += new System.EventHandler(this.FirstButton_Click);
+        this.trayContextUpdate_Action.Execute += new System.EventHandler(this.trayContextUpdate_Click);
         // 
         // trayContextError_Action
         // 

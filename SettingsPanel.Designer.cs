@@ -45,11 +45,11 @@ internal class SettingsPanel : QuickMove.Common.UCBase
         this.productsToolStripMenuSeperator1 = new System.Windows.Forms.ToolStripSeparator();
         this.productsToolStripMenuItemTop_Delete = new System.Windows.Forms.ToolStripMenuItem();
         this.panel1 = new System.Windows.Forms.Panel();
-        this.AdvancedOptionsData = new System.Windows.Forms.TabControl();
+        this.tabControl = new System.Windows.Forms.TabControl();
         this.generalTabPage = new System.Windows.Forms.TabPage();
         this.advancedTabPage = new System.Windows.Forms.TabPage();
         this.panel1.SuspendLayout();
-        this.AdvancedOptionsData.SuspendLayout();
+        this.tabControl.SuspendLayout();
         this.SuspendLayout();
         // 
         // productsToolStripMenuItemTop
@@ -75,23 +75,23 @@ internal class SettingsPanel : QuickMove.Common.UCBase
         // 
         // panel1
         // 
-        this.panel1.Controls.Add(this.AdvancedOptionsData);
+        this.panel1.Controls.Add(this.tabControl);
         this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
         this.panel1.Location = new System.Drawing.Point(0, 0);
         this.panel1.Name = "panel1";
         this.panel1.Size = new System.Drawing.Size(1285, 685);
         this.panel1.TabIndex = 0;
         // 
-        // AdvancedOptionsData
+        // tabControl
         // 
-        this.AdvancedOptionsData.Controls.Add(this.generalTabPage);
-        this.AdvancedOptionsData.Controls.Add(this.advancedTabPage);
-        this.AdvancedOptionsData.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.AdvancedOptionsData.Location = new System.Drawing.Point(0, 0);
-        this.AdvancedOptionsData.Name = "tabControl_Items";
-        this.AdvancedOptionsData.SelectedIndex = 0;
-        this.AdvancedOptionsData.Size = new System.Drawing.Size(1285, 685);
-        this.AdvancedOptionsData.TabIndex = 0;
+        this.tabControl.Controls.Add(this.generalTabPage);
+        this.tabControl.Controls.Add(this.advancedTabPage);
+        this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.tabControl.Location = new System.Drawing.Point(0, 0);
+        this.tabControl.Name = "tabControl_Items";
+        this.tabControl.SelectedIndex = 0;
+        this.tabControl.Size = new System.Drawing.Size(1285, 685);
+        this.tabControl.TabIndex = 0;
         // 
         // generalTabPage
         // 
@@ -121,7 +121,7 @@ internal class SettingsPanel : QuickMove.Common.UCBase
         this.Name = "UCSettings";
         this.Size = new System.Drawing.Size(1285, 685);
         this.panel1.ResumeLayout(false);
-        this.AdvancedOptionsData.ResumeLayout(false);
+        this.tabControl.ResumeLayout(false);
         this.ResumeLayout(false);
 
     }
@@ -133,7 +133,7 @@ internal class SettingsPanel : QuickMove.Common.UCBase
     private System.Windows.Forms.ToolStripMenuItem productsToolStripMenuItemTop_Add;
     private System.Windows.Forms.ToolStripSeparator productsToolStripMenuSeperator1;
     private System.Windows.Forms.ToolStripMenuItem productsToolStripMenuItemTop_Delete;
-    public System.Windows.Forms.TabControl AdvancedOptionsData;
+    public System.Windows.Forms.TabControl tabControl;
     public System.Windows.Forms.TabPage generalTabPage;
     public System.Windows.Forms.TabPage advancedTabPage;
 }

@@ -7,7 +7,7 @@ namespace QuickMove.Common
 {
     public static partial class AppAction
     {
-        public static event dUpdateRequest ShowFavorites;
+        public static event dUpdateRequest UpdateCheckRequested;
         public static event dGoProStatus GoProChanged;
         public static event FenriVo.InterAppCom.BaseServiceClass.dLogString LogWritten;
         public static event MethodInvoker EM_Service2QM_ServiceStop;
@@ -33,14 +33,6 @@ namespace QuickMove.Common
         public static void AnnounceServiceStop()
         {
             EM_Service2QM_ServiceStop?.Invoke();
-        }
-
-        /// <summary>
-        /// Another name for NotifyManualUpdate: the About page's link asks for an update check.
-        /// </summary>
-        public static void g(bool ManualUpdateRequested)
-        {
-            NotifyManualUpdate(ManualUpdateRequested);
         }
     }
 }

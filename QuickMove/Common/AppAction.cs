@@ -82,7 +82,7 @@ namespace QuickMove.Common
 
         public static void NotifyManualUpdate(bool ManualUpdateRequested)
         {
-             ShowFavorites?.Invoke(ManualUpdateRequested);
+             UpdateCheckRequested?.Invoke(ManualUpdateRequested);
         }
 
         public static void NotifyMinimiseSettingsChanged(bool MinimiseToTray, bool MinimiseOnClose, bool MinimiseOnRun)

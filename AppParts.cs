@@ -90,12 +90,13 @@ internal static class ThemeManager
 internal static class DataFileLoader
 {
     /// <summary>
-    /// Checks that the named data file (TextTransform.c(name)) can be had: opened for reading and
-    /// writing, made empty in its folder when missing and CreateIfMissing. False when it can't.
+    /// Checks that the named data file (TextTransform.GetCommonDataFilePath(name)) can be had:
+    /// opened for reading and writing, made empty in its folder when missing and CreateIfMissing.
+    /// False when it can't.
     /// </summary>
     internal static bool Reload(string DataFileName, bool CreateIfMissing)
     {
-        string PathAndFilename = TextTransform.c(DataFileName);
+        string PathAndFilename = TextTransform.GetCommonDataFilePath(DataFileName);
         try
         {
             if (!System.IO.File.Exists(PathAndFilename))

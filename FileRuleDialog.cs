@@ -59,7 +59,7 @@ public partial class FileRuleDialog : FormBaseDialog
     {
         // Row index -1 is the column header, so double-clicking a header does nothing.
         if (e.RowIndex == -1) return; //don't respond if this was a column
-        Performure(sender, e);
+        btOK_Click(sender, e);
     }
 
     /// <summary>
@@ -77,7 +77,7 @@ public partial class FileRuleDialog : FormBaseDialog
         ProcessFileRule();
     }
 
-    private void Performure(object sender, EventArgs e)
+    private void btOK_Click(object sender, EventArgs e)
     {
         ProcessFileRule();
     }
@@ -124,7 +124,7 @@ public partial class FileRuleDialog : FormBaseDialog
         // 
         actionList.SetAction(btOK, null);
         btOK.Location = new Point(639, 10);
-        btOK.Click += Performure;
+        btOK.Click += btOK_Click;
         // 
         // btCancel
         // 

@@ -193,7 +193,7 @@ internal partial class MainForm : Form
                 string OldFolder = TextTransform.GetUserDataFolder(appRoot.Name);
                 if (System.IO.Directory.Exists(OldFolder))
                     foreach (string DataFile in System.IO.Directory.GetFiles(OldFolder, "*.xml"))
-                        f.DataFiles.Add(DataFile, TextTransform.c(System.IO.Path.GetFileName(DataFile)));
+                        f.DataFiles.Add(DataFile, TextTransform.GetCommonDataFilePath(System.IO.Path.GetFileName(DataFile)));
                 f.ShowDialog();
             }
         }

@@ -21,7 +21,7 @@ internal static class TextTransform
     /// <summary>
     /// The full path of a data file by its name, in the common data folder.
     /// </summary>
-    internal static string c(string DataFileName)
+    internal static string GetCommonDataFilePath(string DataFileName)
     {
         return Path.Combine(GetCommonDataFolder(), DataFileName);
     }

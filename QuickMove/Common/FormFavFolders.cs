@@ -79,7 +79,7 @@ namespace QuickMove.Common
             }
         }
 
-        private void _Load(object sender, EventArgs e)
+        private void FormFavFolders_Load(object sender, EventArgs e)
         {
             // The designer checks miDCEdit by default. Checking miDCSelect here unchecks it
             // through CheckedChanged, so the menu matches the saved setting.
@@ -134,7 +134,7 @@ namespace QuickMove.Common
 
 
         //always selecting row/s before you right-click
-        private void I_R_MouseDown(object sender, MouseEventArgs e)
+        private void grid_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {
@@ -624,7 +624,7 @@ namespace QuickMove.Common
             grid.Size = new Size(535, 174);
             grid.TabIndex = 6;
             grid.CellDoubleClick += new DataGridViewCellEventHandler(grid_DoubleClick);
-            grid.MouseDown += new MouseEventHandler(I_R_MouseDown);
+            grid.MouseDown += new MouseEventHandler(grid_MouseDown);
             // 
             // gridColName
             // 
@@ -670,7 +670,7 @@ namespace QuickMove.Common
             Name = "FormFavFolders";
             ShowInTaskbar = true;
             Text = "Fav Folders";
-            Load += new EventHandler(_Load);
+            Load += new EventHandler(FormFavFolders_Load);
             Controls.SetChildIndex(panelButtons, 0);
             Controls.SetChildIndex(panelMain, 0);
             panelButtons.ResumeLayout(false);

@@ -10,7 +10,7 @@ namespace QuickMove.Common
         /// being resolved first.
         /// </summary>
         public static string DataFileNameText = StaticString.GetString(505);
-        public static string DataFileFullPath = TextTransform.c(DataFileNameText);
+        public static string DataFileFullPath = TextTransform.GetCommonDataFilePath(DataFileNameText);
 
         public static void LoadDataFiles()
         {

@@ -176,8 +176,8 @@ public class DataTableTests
         {
             Assert.False(DataFileLoader.Reload("state" + id, false));
             Assert.True(DataFileLoader.Reload("state" + id, true));
-            Assert.True(File.Exists(TextTransform.c("state" + id)));
-            Directory.CreateDirectory(TextTransform.c("folder" + id));
+            Assert.True(File.Exists(TextTransform.GetCommonDataFilePath("state" + id)));
+            Directory.CreateDirectory(TextTransform.GetCommonDataFilePath("folder" + id));
             Assert.False(DataFileLoader.Reload("folder" + id, true));
         }
     }

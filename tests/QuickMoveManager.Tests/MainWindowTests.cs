@@ -167,7 +167,7 @@ public class MainWindowTests
         string oldFolder = TextTransform.GetUserDataFolder("QuickMove");
         bool oldFolderExisted = Directory.Exists(oldFolder);
         string oldFile = Path.Combine(oldFolder, name);
-        string newFile = TextTransform.c(name);
+        string newFile = TextTransform.GetCommonDataFilePath(name);
         Directory.CreateDirectory(oldFolder);
         File.WriteAllText(oldFile, "<x/>");
         bool done = Settings.Default.DataFileMaintDone;

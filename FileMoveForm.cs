@@ -79,9 +79,7 @@ internal partial class FileMoveForm : ToolbarFormBase
                 if (DeleteFolderToo)
                 {
                     // but only if its a folder without any files or subfolders
-                    bool IsEmpty = TargetFolderOpener.IsCompletelyEmpty(SourceFolder);
-
-                    if (IsEmpty)
+                    if (TargetFolderOpener.IsCompletelyEmpty(SourceFolder))
                     {
                         AddLogEntry(Resource.str_DeleteFile + SourceFolder);
                         System.IO.Directory.Delete(SourceFolder);

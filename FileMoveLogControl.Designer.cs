@@ -32,8 +32,7 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
 
     private void WriteToGrid(QuickMove.Common.FileMoveRow FD) {
         if (this.historyGrid.InvokeRequired) {
-            AddRowDelegate wg = new AddRowDelegate(WriteToGrid);
-            historyGrid.Invoke(wg, new object[] { FD });
+            historyGrid.Invoke(new AddRowDelegate(WriteToGrid), new object[] { FD });
             return;
         }
 

@@ -496,7 +496,6 @@ internal partial class MainForm : Form
             if (NotifyQueue.Count != 0)
             {
                 NotifyIconMain.BalloonTipText = "";
-                string NextMsg;
 
                 // Takes at most four messages per tick, so a burst is spread over several
                 // balloons. With the 3000 ms interval, 10 queued messages show as 4, 4 and 2
@@ -505,8 +504,7 @@ internal partial class MainForm : Form
                 {
                     if (NotifyQueue.Count != 0)
                     {
-                        NextMsg = NotifyQueue.Dequeue();
-                        NotifyIconMain.BalloonTipText = NotifyIconMain.BalloonTipText + NextMsg + Environment.NewLine;
+                        NotifyIconMain.BalloonTipText = NotifyIconMain.BalloonTipText + NotifyQueue.Dequeue() + Environment.NewLine;
                     }
                 }
 

@@ -9,7 +9,6 @@ internal static class Program
     [STAThread]
     static void Main()
     {
-        var cmd = System.Environment.GetCommandLineArgs();
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
 
@@ -38,7 +37,6 @@ internal static class Program
             // reaches the main window.
             QuickMoveManager.Properties.Settings.Default.Reset();
         }
-        var p = new ApplicationHost(new MainForm(), true);
-        p.Run(Environment.GetCommandLineArgs());
+        new ApplicationHost(new MainForm(), true).Run(Environment.GetCommandLineArgs());
     }
 }

@@ -41,7 +41,7 @@ internal class SecondaryForm : QuickMove.Common.FormBase
         this.closeButton.DialogResult = DialogResult.Cancel;
         this.closeButton.Location = new System.Drawing.Point(406, 208);
         this.closeButton.Name = ResourceStrings.Get(42027);
-        this.closeButton.Size = new System.Drawing.Size(75, 0x17);
+        this.closeButton.Size = new System.Drawing.Size(75, 23);
         this.closeButton.TabIndex = 1;
         this.closeButton.Text = ResourceStrings.Get(42034);
         this.closeButton.UseVisualStyleBackColor = true;
@@ -49,11 +49,11 @@ internal class SecondaryForm : QuickMove.Common.FormBase
         this.logControl.Dock = DockStyle.Fill;
         this.logControl.Location = new System.Drawing.Point(0, 0);
         this.logControl.Name = ResourceStrings.Get(42042);
-        this.logControl.Size = new System.Drawing.Size(0x39c, 0x1eb);
+        this.logControl.Size = new System.Drawing.Size(924, 491);
         this.logControl.TabIndex = 2;
         base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
         base.CancelButton = this.closeButton;
-        base.ClientSize = new System.Drawing.Size(0x39c, 0x1eb);
+        base.ClientSize = new System.Drawing.Size(924, 491);
         base.Controls.Add(this.logControl);
         base.Controls.Add(this.closeButton);
         base.Name = ResourceStrings.Get(42182);

@@ -350,8 +350,7 @@ namespace FenriVo.DataFiles
 					using (FileStream fs = new FileStream(OutputPathAndFilename, FileMode.Open))
 					{
 						XmlSerializer s = new XmlSerializer(typeof(List<T>));
-						List<T> o = (List<T>)s.Deserialize(fs);
-						return o;
+						return (List<T>)s.Deserialize(fs);
 					}
 				}
 				else

@@ -181,8 +181,7 @@ namespace QuickMove.Common
 
         public string RowAsStringForEditLog()
         {
-            string str = "<" + RuleName + ">(" + "," + Rank + "," + RegExTextType + "," + Match + "," + WhenFoundInThisFolder + " --> " + PathToMoveTo + "," + OverwriteExistingFileRule + "," + "MoveToActions:" + RowMoveToActionsAsStringForEditLog() + "," + "FilePermissions:" + FilePermissionsRule;
-            return str;
+            return "<" + RuleName + ">(" + "," + Rank + "," + RegExTextType + "," + Match + "," + WhenFoundInThisFolder + " --> " + PathToMoveTo + "," + OverwriteExistingFileRule + "," + "MoveToActions:" + RowMoveToActionsAsStringForEditLog() + "," + "FilePermissions:" + FilePermissionsRule;
         }
 
         private string RowMoveToActionsAsStringForEditLog()

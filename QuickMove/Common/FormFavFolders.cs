@@ -117,13 +117,12 @@ namespace QuickMove.Common
         /// </summary>
         public FavFolderRow GetFavFolderRow(int rowindex)
         {
-            FavFolderRow row = new FavFolderRow()
+            return new FavFolderRow()
             {
                 FavName = grid.Rows[rowindex].Cells[gridColName.Name].Value.ToString(),
                 FavFolderPath = grid.Rows[rowindex].Cells[gridColFolder.Name].Value.ToString(),
                 PK = Convert.ToDateTime(grid.Rows[rowindex].Cells[gridColPK.Name].Value)
             };
-            return row;
         }
 
         private void miEdit_Click(object sender, EventArgs e)

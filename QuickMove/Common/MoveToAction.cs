@@ -134,7 +134,6 @@ namespace QuickMove.Common
                     case MoveToFolderBasedOnFilenameOption.RegEx:
                     {
 
-                        string TargetPath2 = string.Empty;
                         Regex r = new Regex(this.RegEx,RegexOptions.IgnoreCase);
                         Match m = r.Match(Filename);
 
@@ -145,8 +144,7 @@ namespace QuickMove.Common
                             {
                                 // A group number that is absent from the pattern yields an empty
                                 // value, leaving just the rule's base target.
-                                TargetPath2 = m.Groups[RegExGroupNumberToUse].ToString();
-                                TargetPath = Path.Combine(Content.RuleToUse.PathToMoveTo, TargetPath2);
+                                TargetPath = Path.Combine(Content.RuleToUse.PathToMoveTo, m.Groups[RegExGroupNumberToUse].ToString());
                             }
                             else
                             {
@@ -162,8 +160,7 @@ namespace QuickMove.Common
                                     BuiltPath = BuiltPath.Replace("<" + groupname + ">", GroupValue);
                                 }
 
-                                TargetPath2 = BuiltPath;
-                                TargetPath = TargetPath2;
+                                TargetPath = BuiltPath;
                             }
 
  

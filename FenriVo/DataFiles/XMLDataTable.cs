@@ -255,7 +255,7 @@ namespace FenriVo.DataFiles
 
 		internal SavedFileInfo Save(List<T> Rows)
 		{
-			SavedFileInfo savedFileInfo = Saved(Rows);
+			SavedFileInfo savedFileInfo = SaveTry(Rows);
 			int WaitIteration = 0;
 			// Retries every 50 ms until a save succeeds or is aborted; a Failed state, for example
 			// a locked file, is retried for about 5 seconds, then its error is shown and the save
@@ -263,7 +263,7 @@ namespace FenriVo.DataFiles
 			while (savedFileInfo.State != SavedFileInfoState.OK)
 			{
 				System.Threading.Thread.Sleep(50);
-				savedFileInfo = Saved(Rows);
+				savedFileInfo = SaveTry(Rows);
 				if (savedFileInfo.State == SavedFileInfoState.Aborted)
 				{
 					break;
@@ -276,7 +276,7 @@ namespace FenriVo.DataFiles
 			}
 			return savedFileInfo;
 		}
-		internal SavedFileInfo Saved(List<T> Rows)
+		internal SavedFileInfo SaveTry(List<T> Rows)
 		{
 			SavedFileInfo savedFileInfo = new SavedFileInfo();
 			string TempOutputPathAndFilename = OutputPathAndFilename + ".tmp";

@@ -83,7 +83,7 @@ internal partial class FileMoveLogControl : QuickMove.Common.UCBase {
     private void ShowInFolderAction_Execute(object sender, EventArgs e) {
         if (this.NoRowSelected()) { return; }
 
-        TargetFolderOpener.OpenFolder(historyGrid.SelectedRows[0].Cells[targetColumn.Name].Value.ToString());
+        FenriVoKey.External.ShellHelper.ExecOpenFolder(historyGrid.SelectedRows[0].Cells[targetColumn.Name].Value.ToString());
     }
 
     private void ExportListAction_Execute(object sender, EventArgs e) {

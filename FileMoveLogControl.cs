@@ -84,7 +84,7 @@ internal partial class FileMoveLogControl
     {
         if (this.NoRowSelected()) { return; }
 
-        TargetFolderOpener.OpenFolder(SelectedCell(sourceColumn));
+        FenriVoKey.External.ShellHelper.ExecOpenFolder(SelectedCell(sourceColumn));
     }
 
     /// <summary>
